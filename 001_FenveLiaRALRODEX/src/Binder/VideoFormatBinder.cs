@@ -1,0 +1,57 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+
+namespace FenveLia.RALRODEX.Binder {
+
+    /// <summary>ビデオフォーマットの表示設定をバインディングする。</summary>
+    internal sealed class VideoFormatBinder : INotifyPropertyChanged {
+        private PropertyChangedEventHandler cm;
+        private VideoFormat format;
+
+        public event PropertyChangedEventHandler PropertyChanged {
+            add { cm += value; }
+            remove { cm -= value; }
+        }
+
+        /// <summary>フォーマットを取得または設定する。</summary>
+        public VideoFormat Format {
+            get { return format; }
+            set {
+                if(format != value) {
+                    format = value;
+                    // A null property name tells bindings that every property changed, so
+                    // ForeColor and Text, both derived from Format, refresh together. Nothing is
+                    // raised when the value is unchanged.
+                    if(cm != null) { cm(this, new PropertyChangedEventArgs(null)); }
+                }
+            }
+        }
+
+        /// <summary>文字色を取得する。</summary>
+        public Color ForeColor {
+            get {
+                switch(Format) {
+                case VideoFormat.NoIn:
+                case VideoFormat.Mismtch:
+                case VideoFormat.Lsi_Bit_Err:
+                case VideoFormat.Dec_Bit_Err:
+                case VideoFormat.Init_Err:
+                    return Color.Red;
+                case VideoFormat.SD_DETECT:
+                    return Color.Yellow;
+                // Any format not listed above shows white.
+                default:
+                    return Color.White;
+                }
+            }
+        }
+
+        /// <summary>文字列を取得する。</summary>
+        public String Text {
+            get {
+                return Format.EnumToString();
+            }
+        }
+    }
+}
