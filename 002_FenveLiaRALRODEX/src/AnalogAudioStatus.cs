@@ -6,5 +6,9 @@ namespace FenveLia.RALRODEX
     public sealed class AnalogAudioStatus : AudioStatus
     {
         const int MaxChannel = 4;
+
+        internal unsafe AnalogAudioStatus(short* words) : base(words, MaxChannel)
+        {
+        }
     }
 }

@@ -528,13 +528,13 @@ namespace FenveLia.RALRODEX
             {
                 var output = PayloadIdOutput.Overwrite;
                 // Below 0x401 the field is not used, so the getter always reports Overwrite.
-                // Otherwise any nonzero raw value reads as KeepNative.
+                // Otherwise any nonzero raw value reads as Pass.
                 if (ver.ToWordValue() >= 0x401)
-                    output = param->PayloadIdOutput == 0 ? PayloadIdOutput.Overwrite : PayloadIdOutput.KeepNative;
+                    output = param->PayloadIdOutput == 0 ? PayloadIdOutput.Overwrite : PayloadIdOutput.Pass;
                 return output;
             }
             // The setter stores the enum's numeric value, but the getter maps every nonzero value
-            // back to KeepNative. Writes below 0x401 are ignored.
+            // back to Pass. Writes below 0x401 are ignored.
             set { if (ver.ToWordValue() >= 0x401) param->PayloadIdOutput = (short)value; }
         }
 
@@ -549,7 +549,7 @@ namespace FenveLia.RALRODEX
                 var output = PayloadIdOutput.Overwrite;
                 // Same version gate and zero/nonzero decoding as PayloadIdOutput.
                 if (ver.ToWordValue() >= 0x401)
-                    output = param->ChannelIdOutput == 0 ? PayloadIdOutput.Overwrite : PayloadIdOutput.KeepNative;
+                    output = param->ChannelIdOutput == 0 ? PayloadIdOutput.Overwrite : PayloadIdOutput.Pass;
                 return output;
             }
             set { if (ver.ToWordValue() >= 0x401) param->ChannelIdOutput = (short)value; }

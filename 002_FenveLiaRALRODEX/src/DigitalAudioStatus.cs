@@ -6,5 +6,9 @@ namespace FenveLia.RALRODEX
     public sealed class DigitalAudioStatus : AudioStatus
     {
         const int MaxChannel = 8;
+
+        internal unsafe DigitalAudioStatus(short* words) : base(words, MaxChannel)
+        {
+        }
     }
 }

@@ -6,5 +6,9 @@ namespace FenveLia.RALRODEX
     public sealed class EmbedAudioStatus : AudioStatus
     {
         const int MaxChannel = 16;
+
+        internal unsafe EmbedAudioStatus(short* words) : base(words, MaxChannel)
+        {
+        }
     }
 }

@@ -78,11 +78,11 @@ namespace FenveLia.RALRODEX
         /// </summary>
         public unsafe SwitchTiming SwitchTiming {
             get {
-                // Any nonzero raw value reads as OutputFrame, but the setter stores the enum's raw
+                // Any nonzero raw value reads as Quick, but the setter stores the enum's raw
                 // number unchanged.
                 return param->TimingSw == 0
-                    ? SwitchTiming.VerticalBlank
-                    : SwitchTiming.OutputFrame;
+                    ? SwitchTiming.Normal
+                    : SwitchTiming.Quick;
             }
             set {
                 param->TimingSw = (short)value;
@@ -94,10 +94,10 @@ namespace FenveLia.RALRODEX
         /// </summary>
         public unsafe SwitchMode SwitchMode {
             get {
-                // As with timing, any nonzero raw value reads as Manual, while the setter writes
+                // As with timing, any nonzero raw value reads as Take, while the setter writes
                 // the raw enum number.
                 return param->SwitchMode == 0
-                    ? SwitchMode.Auto : SwitchMode.Manual;
+                    ? SwitchMode.Direct : SwitchMode.Take;
             }
             set {
                 param->SwitchMode = (short)value;

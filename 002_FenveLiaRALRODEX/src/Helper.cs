@@ -394,6 +394,18 @@ namespace FenveLia.RALRODEX
 		}
 
 		/// <summary>
+		/// Takes dotted text: the first part is the major number and the rest, joined, the minor
+		/// number, so "4.0.9" and "4.09" both give 4.09.
+		/// </summary>
+		internal Version(String version)
+		{
+			var parts = version.Split('.');
+			this.major = Int32.Parse(parts[0], System.Globalization.CultureInfo.InvariantCulture);
+			this.minor = Int32.Parse(String.Join("", parts, 1, parts.Length - 1), System.Globalization.CultureInfo.InvariantCulture);
+			this.isConst = true;
+		}
+
+		/// <summary>
 		/// Reads text laid out as two major digits, two minor digits and three custom digits.
 		/// Example: "0409123" gives 4.09 with custom number 123.
 		/// </summary>
@@ -485,6 +497,12 @@ namespace FenveLia.RALRODEX
 		{
 			get
 			{
+				// A version built from a number has no text, so no custom number.
+				if (this.isConst)
+				{
+					return -1;
+				}
+
 				var value = 0; // 戻値
 				var sequenceLength = 0; // 桁数
 				var versionPtr = this.version + 0x04;
@@ -659,6 +677,16 @@ namespace FenveLia.RALRODEX
 
 		public AudioStatus()
 		{
+		}
+
+		/// <summary>
+		/// Live views over count input words, then count output words, then count remap words.
+		/// </summary>
+		private protected unsafe AudioStatus(Int16* words, Int32 count)
+		{
+			this.input = new System.Collections.ObjectModel.ReadOnlyCollection<AudioInputStatus>(new ArrayParameter<AudioInputStatus>(words, count));
+			this.output = new System.Collections.ObjectModel.ReadOnlyCollection<AudioOutputStatus>(new ArrayParameter<AudioOutputStatus>(words + count, count));
+			this.remap = new System.Collections.ObjectModel.ReadOnlyCollection<Int32>(new ArrayParameter<Int32>(words + 2 * count, count));
 		}
 	}
 
