@@ -1,0 +1,92 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Net;
+using System.Windows.Forms;
+using FenveLia.RALRODEX.Misc;
+using FenveLia.RALRODEX.Properties;
+
+namespace FenveLia.RALRODEX
+{
+    /// <summary>
+    /// The main window: the unit's address, the connection, and a button for each screen.
+    /// </summary>
+    public partial class MainForm : ControlFormBase
+    {
+        public MainForm()
+        {
+            InitializeComponent();
+            // The main window closes for real, where the base class only hides a window.
+            IsDialogMode = true;
+            txtAddress.Text = Settings.Default.LastConnectedAddress;
+            if (Settings.Default.UnitList != null)
+            {
+                cmbUnits.Items.AddRange(Settings.Default.UnitList);
+            }
+        }
+
+        /// <summary>
+        /// One flag for each FS: its relay can bypass it only while it takes its own input (FS n
+        /// from SDI n), since the relay joins input n to output n.
+        /// </summary>
+        public static IList<bool> CanBypass
+        {
+            get
+            {
+                var result = new bool[10];
+                for (var i = 0; i < result.Length; i++)
+                {
+                    result[i] = Parameter.Channels[i].InputSelect == (InputSignal)i;
+                }
+                return result;
+            }
+        }
+
+        private void btnConnect_Click(object sender, EventArgs e)
+        {
+            if (!txtAddress.SyntaxValid)
+            {
+                MessageBox.Show(this, Messages.InvalidIPAddress, Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+
+            var address = txtAddress.Text;
+            if (!RemoteControler.Connect(IPAddress.Parse(address), Settings.Default.PortNumber))
+            {
+                lblState.Text = "No answer from " + address;
+                return;
+            }
+
+            Settings.Default.LastConnectedAddress = address;
+            if (!cmbUnits.Items.Cast<UnitEntry>().Any(u => u.Address == address))
+            {
+                cmbUnits.Items.Add(new UnitEntry { Address = address });
+                Settings.Default.UnitList = cmbUnits.Items.Cast<UnitEntry>().ToArray();
+            }
+            Settings.Default.Save();
+            RefreshValue();
+        }
+
+        private void cmbUnits_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            var unit = cmbUnits.SelectedItem as UnitEntry;
+            if (unit != null)
+            {
+                txtAddress.Text = unit.Address;
+            }
+        }
+
+        public override void RefreshValue()
+        {
+            if (RemoteControler.ConnectPermission)
+            {
+                lblState.Text = string.Format("Connected: {0}, version {1}",
+                    Parameter.System.UnitName, Parameter.System.SoftVersion);
+            }
+            else
+            {
+                lblState.Text = RemoteControler.ControlState.ToString();
+            }
+        }
+    }
+}

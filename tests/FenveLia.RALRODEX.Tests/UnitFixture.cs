@@ -1,0 +1,103 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace FenveLia.RALRODEX.Tests
+{
+    /// <summary>
+    /// The program's start as Program.Main makes it, joined to the stand-in unit on 127.0.0.1.
+    /// </summary>
+    public sealed class UnitFixture : IDisposable
+    {
+        readonly Process unit;
+        readonly List<string> printout = new List<string>();
+
+        public int Port { get; private set; }
+        public MainForm Main { get; private set; }
+
+        public UnitFixture()
+        {
+            unit = StartUnit(out var port);
+            Port = port;
+            unit.OutputDataReceived += (s, e) => { if (e.Data != null) lock (printout) printout.Add(e.Data); };
+            unit.BeginOutputReadLine();
+            WaitPrintout(l => l.StartsWith("unit: listening"));
+
+            ControlFormBase.Parameter = new ParameterWrapper();
+            ControlFormBase.RemoteControler = new RemoteControl();
+            ControlFormBase.AttachControl();
+            Main = new MainForm();
+            Main.Show();
+            Assert.True(ControlFormBase.RemoteControler.Connect(IPAddress.Loopback, Port));
+            Pump(() => ControlFormBase.RemoteControler.ConnectPermission);
+        }
+
+        public static Process StartUnit(out int port)
+        {
+            var free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            port = ((IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+            var exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "UnitStandIn.exe");
+            return Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" 127.0.0.1 " + port)
+            {
+                UseShellExecute = false,
+                RedirectStandardInput = true,
+                RedirectStandardOutput = true,
+            });
+        }
+
+        /// <summary>
+        /// Plays a change made on the unit.
+        /// </summary>
+        public void Play(int index, int value)
+        {
+            unit.StandardInput.WriteLine("set " + index + " " + value);
+        }
+
+        public IList<string> Printout
+        {
+            get { lock (printout) return printout.ToArray(); }
+        }
+
+        public string WaitPrintout(Func<string, bool> match)
+        {
+            string found = null;
+            Pump(() => { lock (printout) return (found = printout.FirstOrDefault(match)) != null; });
+            return found;
+        }
+
+        /// <summary>
+        /// Runs the message loop (and so the forms' refresh timer) until the condition holds.
+        /// </summary>
+        public static void Pump(Func<bool> until, int timeout = 10000)
+        {
+            var end = DateTime.Now.AddMilliseconds(timeout);
+            while (!until())
+            {
+                Assert.True(DateTime.Now < end, "timed out");
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+
+        public void Dispose()
+        {
+            ControlFormBase.RemoteControler.Disconnect();
+            Main.Close();
+            if (!unit.HasExited) unit.Kill();
+        }
+    }
+
+    [CollectionDefinition("Unit")]
+    public class UnitCollection : ICollectionFixture<UnitFixture>
+    {
+    }
+}
