@@ -13,12 +13,19 @@ namespace FenveLia.RALRODEX
     /// </summary>
     public partial class MainForm : ControlFormBase
     {
+        private readonly Dictionary<Type, ControlFormBase> screens = new Dictionary<Type, ControlFormBase>();
+
         public MainForm()
         {
             InitializeComponent();
             // The main window closes for real, where the base class only hides a window.
             IsDialogMode = true;
             txtAddress.Text = Settings.Default.LastConnectedAddress;
+            AddScreen("Process Amplifier", typeof(Video.ProcessAmplifierForm));
+            AddScreen("Video Clip", typeof(Video.VideoClip));
+            AddScreen("Test Signal", typeof(Video.TestSignalForm));
+            AddScreen("Loss Mode", typeof(Video.LossModeForm));
+            AddScreen("System Settings", typeof(Video.SystemSettingsForm));
             if (Settings.Default.UnitList != null)
             {
                 cmbUnits.Items.AddRange(Settings.Default.UnitList);
@@ -74,6 +81,37 @@ namespace FenveLia.RALRODEX
             {
                 txtAddress.Text = unit.Address;
             }
+        }
+
+        private void AddScreen(string caption, Type screen)
+        {
+            var button = new Button
+            {
+                Text = caption,
+                Tag = screen,
+                Size = new System.Drawing.Size(124, 28),
+                FlatStyle = FlatStyle.Flat,
+                BackColor = Settings.Default.ButtonNormalBackgroundColor,
+                ForeColor = Settings.Default.ButtonForeColor,
+                UseVisualStyleBackColor = false,
+            };
+            button.Click += OpenScreen;
+            pnlScreens.Controls.Add(button);
+        }
+
+        /// <summary>
+        /// Opens the screen named by the button's Tag, made once and shown again after it is hidden.
+        /// </summary>
+        private void OpenScreen(object sender, EventArgs e)
+        {
+            var type = (Type)((Control)sender).Tag;
+            ControlFormBase screen;
+            if (!screens.TryGetValue(type, out screen) || screen.IsDisposed)
+            {
+                screen = (ControlFormBase)Activator.CreateInstance(type);
+                screens[type] = screen;
+            }
+            DisplaySubForm(screen);
         }
 
         public override void RefreshValue()

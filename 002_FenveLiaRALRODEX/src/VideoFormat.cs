@@ -58,5 +58,9 @@ namespace FenveLia.RALRODEX
         /// PalM is 40, after the non-format states, so the range 1-34 does not hold every format.
         /// </summary>
         PalM = 40,
+        /// <summary>
+        /// The 1080-line picture in the 1250-line raster at 50 fields.
+        /// </summary>
+        Format1250I50 = 41,
     }
 }

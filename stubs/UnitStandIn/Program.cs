@@ -75,6 +75,7 @@ static class UnitStandIn
         for (var ch = 0; ch < 10; ch++)
         {
             Run(Channel(ch, "VideoLevel"), 1000, 1000, 1000);
+            Run(Channel(ch, "WhiteClipYbr"), 1090, -75, 1110, 3000, -2000);
             block[Channel(ch, "InputSelect")] = (short)ch;
             block[Channel(ch, "SystemFormat")] = (short)SystemFormat.Format1080I59;
         }

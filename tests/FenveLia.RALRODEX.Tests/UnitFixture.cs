@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -72,6 +73,61 @@ namespace FenveLia.RALRODEX.Tests
             string found = null;
             Pump(() => { lock (printout) return (found = printout.FirstOrDefault(match)) != null; });
             return found;
+        }
+
+        /// <summary>
+        /// The word index of a field of FS channel ch.
+        /// </summary>
+        public static int ChannelWord(int ch, string field)
+        {
+            return Block.Word(typeof(CONTROL_CH), field, 0x1800 + ch * 0x400);
+        }
+
+        /// <summary>
+        /// Shows a screen as the main window's button does, and waits for the unit's values.
+        /// </summary>
+        public T Open<T>() where T : ControlFormBase, new()
+        {
+            var screen = new T();
+            ControlFormBase.DisplaySubForm(screen);
+            Pump(() => screen.Visible);
+            return screen;
+        }
+
+        /// <summary>
+        /// Clicks the button or radio button with this text inside root, as the operator would.
+        /// </summary>
+        public static void Click(Control root, string text)
+        {
+            Press(All(root).OfType<ButtonBase>().First(b => b.Text == text && b.Visible));
+        }
+
+        /// <summary>
+        /// A press toggles a check box and checks a radio button, as a click does.
+        /// </summary>
+        public static void Press(ButtonBase button)
+        {
+            if (button is CheckBox check) check.Checked = !check.Checked;
+            else if (button is RadioButton radio) radio.PerformClick();
+            else ((Button)button).PerformClick();
+            Application.DoEvents();
+        }
+
+        public static IEnumerable<Control> All(Control root)
+        {
+            foreach (Control child in root.Controls)
+            {
+                yield return child;
+                foreach (var grandChild in All(child)) yield return grandChild;
+            }
+        }
+
+        /// <summary>
+        /// Waits for the unit to print the write of word index (any old value).
+        /// </summary>
+        public void WaitWrite(int index, int value)
+        {
+            WaitPrintout(l => l.StartsWith("write " + index + ": ") && l.EndsWith("-> " + value));
         }
 
         /// <summary>

@@ -128,7 +128,7 @@ namespace FenveLia.RALRODEX.Video
             this.lossModeSelect1.AutoSize = true;
             this.lossModeSelect1.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.lossModeSelect1.Location = new System.Drawing.Point(6, 24);
-            this.lossModeSelect1.LossMode = FenveLia.RALRODEX.Video.LossMode.None;
+            this.lossModeSelect1.LossMode = FenveLia.RALRODEX.LossMode.Black;
             this.lossModeSelect1.Name = "lossModeSelect1";
             this.lossModeSelect1.Size = new System.Drawing.Size(1020, 30);
             this.lossModeSelect1.TabIndex = 1;
@@ -139,7 +139,7 @@ namespace FenveLia.RALRODEX.Video
             this.lossModeSelect2.AutoSize = true;
             this.lossModeSelect2.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.lossModeSelect2.Location = new System.Drawing.Point(6, 60);
-            this.lossModeSelect2.LossMode = FenveLia.RALRODEX.Video.LossMode.None;
+            this.lossModeSelect2.LossMode = FenveLia.RALRODEX.LossMode.Black;
             this.lossModeSelect2.Name = "lossModeSelect2";
             this.lossModeSelect2.Size = new System.Drawing.Size(1020, 30);
             this.lossModeSelect2.TabIndex = 2;
@@ -150,7 +150,7 @@ namespace FenveLia.RALRODEX.Video
             this.lossModeSelect3.AutoSize = true;
             this.lossModeSelect3.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.lossModeSelect3.Location = new System.Drawing.Point(6, 96);
-            this.lossModeSelect3.LossMode = FenveLia.RALRODEX.Video.LossMode.None;
+            this.lossModeSelect3.LossMode = FenveLia.RALRODEX.LossMode.Black;
             this.lossModeSelect3.Name = "lossModeSelect3";
             this.lossModeSelect3.Size = new System.Drawing.Size(1020, 30);
             this.lossModeSelect3.TabIndex = 3;
@@ -161,7 +161,7 @@ namespace FenveLia.RALRODEX.Video
             this.lossModeSelect4.AutoSize = true;
             this.lossModeSelect4.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.lossModeSelect4.Location = new System.Drawing.Point(6, 132);
-            this.lossModeSelect4.LossMode = FenveLia.RALRODEX.Video.LossMode.None;
+            this.lossModeSelect4.LossMode = FenveLia.RALRODEX.LossMode.Black;
             this.lossModeSelect4.Name = "lossModeSelect4";
             this.lossModeSelect4.Size = new System.Drawing.Size(1020, 30);
             this.lossModeSelect4.TabIndex = 4;
@@ -172,7 +172,7 @@ namespace FenveLia.RALRODEX.Video
             this.lossModeSelect5.AutoSize = true;
             this.lossModeSelect5.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.lossModeSelect5.Location = new System.Drawing.Point(6, 168);
-            this.lossModeSelect5.LossMode = FenveLia.RALRODEX.Video.LossMode.None;
+            this.lossModeSelect5.LossMode = FenveLia.RALRODEX.LossMode.Black;
             this.lossModeSelect5.Name = "lossModeSelect5";
             this.lossModeSelect5.Size = new System.Drawing.Size(1020, 30);
             this.lossModeSelect5.TabIndex = 5;
@@ -183,7 +183,7 @@ namespace FenveLia.RALRODEX.Video
             this.lossModeSelect6.AutoSize = true;
             this.lossModeSelect6.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.lossModeSelect6.Location = new System.Drawing.Point(6, 204);
-            this.lossModeSelect6.LossMode = FenveLia.RALRODEX.Video.LossMode.None;
+            this.lossModeSelect6.LossMode = FenveLia.RALRODEX.LossMode.Black;
             this.lossModeSelect6.Name = "lossModeSelect6";
             this.lossModeSelect6.Size = new System.Drawing.Size(1020, 30);
             this.lossModeSelect6.TabIndex = 6;
@@ -194,7 +194,7 @@ namespace FenveLia.RALRODEX.Video
             this.lossModeSelect7.AutoSize = true;
             this.lossModeSelect7.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.lossModeSelect7.Location = new System.Drawing.Point(6, 240);
-            this.lossModeSelect7.LossMode = FenveLia.RALRODEX.Video.LossMode.None;
+            this.lossModeSelect7.LossMode = FenveLia.RALRODEX.LossMode.Black;
             this.lossModeSelect7.Name = "lossModeSelect7";
             this.lossModeSelect7.Size = new System.Drawing.Size(1020, 30);
             this.lossModeSelect7.TabIndex = 7;
@@ -205,7 +205,7 @@ namespace FenveLia.RALRODEX.Video
             this.lossModeSelect8.AutoSize = true;
             this.lossModeSelect8.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.lossModeSelect8.Location = new System.Drawing.Point(6, 276);
-            this.lossModeSelect8.LossMode = FenveLia.RALRODEX.Video.LossMode.None;
+            this.lossModeSelect8.LossMode = FenveLia.RALRODEX.LossMode.Black;
             this.lossModeSelect8.Name = "lossModeSelect8";
             this.lossModeSelect8.Size = new System.Drawing.Size(1020, 30);
             this.lossModeSelect8.TabIndex = 8;
@@ -216,7 +216,7 @@ namespace FenveLia.RALRODEX.Video
             this.lossModeSelect9.AutoSize = true;
             this.lossModeSelect9.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.lossModeSelect9.Location = new System.Drawing.Point(6, 312);
-            this.lossModeSelect9.LossMode = FenveLia.RALRODEX.Video.LossMode.None;
+            this.lossModeSelect9.LossMode = FenveLia.RALRODEX.LossMode.Black;
             this.lossModeSelect9.Name = "lossModeSelect9";
             this.lossModeSelect9.Size = new System.Drawing.Size(1020, 30);
             this.lossModeSelect9.TabIndex = 9;
@@ -227,7 +227,7 @@ namespace FenveLia.RALRODEX.Video
             this.lossModeSelect10.AutoSize = true;
             this.lossModeSelect10.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.lossModeSelect10.Location = new System.Drawing.Point(6, 348);
-            this.lossModeSelect10.LossMode = FenveLia.RALRODEX.Video.LossMode.None;
+            this.lossModeSelect10.LossMode = FenveLia.RALRODEX.LossMode.Black;
             this.lossModeSelect10.Name = "lossModeSelect10";
             this.lossModeSelect10.Size = new System.Drawing.Size(1020, 30);
             this.lossModeSelect10.TabIndex = 10;

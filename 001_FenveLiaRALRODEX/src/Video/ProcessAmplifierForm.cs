@@ -79,9 +79,9 @@ namespace FenveLia.RALRODEX.Video
 		{
 			int		nChannel			= SelectedChannel;
 			var		wrapper				= Parameter.Channels[nChannel];
-			// Chroma and hue stay disabled in look-up-table mode. Every level is disabled when
+			// Chroma and hue stay disabled in sepia mode. Every level is disabled when
 			// bypassed or without DCC parameters.
-			bool	isLookUpTable		= (wrapper.CorrectionMode == CorrectionMode.LookUpTable);
+			bool	isLookUpTable		= (wrapper.CorrectionMode == CorrectionMode.Sepia);
 			bool	enabled				= Parameter.HasDCCParameters && (wrapper.ProcessBypass == false);
 
 			VideoLevel.Value			= wrapper.VideoLevel;

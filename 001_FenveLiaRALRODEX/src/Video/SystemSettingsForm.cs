@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using FenveLia.RALRODEX.ParameterWrapper;
+using FenveLia.RALRODEX;
 
 namespace FenveLia.RALRODEX.Video
 {
@@ -484,8 +484,8 @@ namespace FenveLia.RALRODEX.Video
             // steps of 2.
             switch (format)
             {
-                case VideoFormat.TVR1125i5994:
-                case VideoFormat.TVR1250i50:
+                case VideoFormat.Format1035I59:
+                case VideoFormat.Format1250I50:
                     this.valueHorizontalPosition.Step = 4;
                     break;
                 default:
@@ -495,7 +495,7 @@ namespace FenveLia.RALRODEX.Video
 
             this.calcPhaseUnity(Parameter.System.SystemFormat[selected], channel.SyncMode);
             // Phase can only be adjusted while a reference signal format is present.
-            this.grpPhase.Enabled = Parameter.Status.ReferenceFormat != VideoFormat.TVNone;
+            this.grpPhase.Enabled = Parameter.Status.ReferenceFormat != VideoFormat.NoSignal;
 
             // Setting Checked raises rbVpidOverwrite_CheckedChanged, which sends only if the
             // stored value differs.
@@ -527,21 +527,21 @@ namespace FenveLia.RALRODEX.Video
 
             switch (syncMode)
             {
-                case SyncMode.SyncMode_FRAME:
+                case SyncMode.Frame:
                     SetPhaseUnity(0, 0);
                     break;
-                case SyncMode.SyncMode_LINE:
-                case SyncMode.SyncMode_AVDL:
+                case SyncMode.Line:
+                case SyncMode.Avdl:
                     SetPhaseUnity(0
                         , ioConvert == IOConvert.LevelAToLevelB ? 3 : 1);
                     break;
-                case SyncMode.SyncMode_MINLATENCY:
-                    // Example: HD1080_59 with Level-B output in Minimum mode gives (850, 2). Any
+                case SyncMode.AvdlMinimum:
+                    // Example: Format1080P59A with Level-B output in Minimum mode gives (850, 2). Any
                     // other Minimum case gives (400, 0), or (400, 2) for other A to B formats.
                     int h = 400;
 
                     if (ioConvert == IOConvert.LevelAToLevelB
-                        && format == VideoFormat.HD1080_59)
+                        && format == VideoFormat.Format1080P59A)
                     {
                         h = 850;
                     }
@@ -572,11 +572,11 @@ namespace FenveLia.RALRODEX.Video
 
             switch (syncMode)
             {
-                case SyncMode.SyncMode_FRAME:
+                case SyncMode.Frame:
                     SetPhaseUnity(0, 0);
                     break;
-                case SyncMode.SyncMode_LINE:
-                case SyncMode.SyncMode_AVDL:
+                case SyncMode.Line:
+                case SyncMode.Avdl:
                     switch (ioConvert)
                     {
                         case IOConvert.LevelAToLevelB:
@@ -592,13 +592,13 @@ namespace FenveLia.RALRODEX.Video
                             break;
                     }
                     break;
-                case SyncMode.SyncMode_MINLATENCY:
+                case SyncMode.AvdlMinimum:
                     int h = 400;
 
                     // The 850-clock case takes priority, so SD input only gets 700 when that case
                     // does not apply. For example, SD in Minimum mode gives (700, 0).
                     if (ioConvert == IOConvert.LevelAToLevelB
-                        && format == VideoFormat.HD1080_59)
+                        && format == VideoFormat.Format1080P59A)
                     {
                         h = 850;
                     }
@@ -667,9 +667,9 @@ namespace FenveLia.RALRODEX.Video
             {
                 // 1080 59.94 input counts as Level A. It becomes A to B only when Level-B is
                 // chosen; Follow Input and Level-A both give A to A.
-                case VideoFormat.HD1080_5994i:
-                case VideoFormat.HD1080_5994psf:
-                case VideoFormat.HD1080_59:
+                case VideoFormat.Format1080I59:
+                case VideoFormat.Format1080F29:
+                case VideoFormat.Format1080P59A:
                     if (this.radioLevelB.Checked)
                     {
                         ioConvert = IOConvert.LevelAToLevelB;
@@ -677,9 +677,9 @@ namespace FenveLia.RALRODEX.Video
                     break;
                 // 1080 50 input counts as Level B. Level-A gives B to A, while Follow Input and
                 // Level-B both give B to B.
-                case VideoFormat.HD1080_50i:
-                case VideoFormat.HD1080_50psf:
-                case VideoFormat.HD1080_50:
+                case VideoFormat.Format1080I50:
+                case VideoFormat.Format1080F25:
+                case VideoFormat.Format1080P50A:
                     if (this.radioLevelA.Checked)
                     {
                         ioConvert = IOConvert.LevelBToLevelA;
@@ -690,9 +690,9 @@ namespace FenveLia.RALRODEX.Video
                     }
                     break;
                 // 720 formats always give B to B, whatever output level is selected.
-                case VideoFormat.HD720_60p:
-                case VideoFormat.HD720_5994p:
-                case VideoFormat.HD720_50p:
+                case VideoFormat.Format720P60:
+                case VideoFormat.Format720P59:
+                case VideoFormat.Format720P50:
                     ioConvert = IOConvert.LevelBToLevelB;
                     break;
                 default:

@@ -146,7 +146,7 @@ namespace FenveLia.RALRODEX.Video
 			this.testSignalControlAll.Name = "testSignalControlAll";
 			this.testSignalControlAll.Size = new System.Drawing.Size(643, 33);
 			this.testSignalControlAll.TabIndex = 2;
-			this.testSignalControlAll.VideoTestSignal = FenveLia.RALRODEX.VideoTestSignal.None;
+			this.testSignalControlAll.VideoTestSignal = FenveLia.RALRODEX.VideoTestSignal.Off;
 			// 
 			// lblFS1
 			// 
@@ -167,7 +167,7 @@ namespace FenveLia.RALRODEX.Video
 			this.testSignalControl1.Name = "testSignalControl1";
 			this.testSignalControl1.Size = new System.Drawing.Size(643, 33);
 			this.testSignalControl1.TabIndex = 4;
-			this.testSignalControl1.VideoTestSignal = FenveLia.RALRODEX.VideoTestSignal.None;
+			this.testSignalControl1.VideoTestSignal = FenveLia.RALRODEX.VideoTestSignal.Off;
 			// 
 			// lblFS2
 			// 
@@ -188,7 +188,7 @@ namespace FenveLia.RALRODEX.Video
 			this.testSignalControl2.Name = "testSignalControl2";
 			this.testSignalControl2.Size = new System.Drawing.Size(643, 33);
 			this.testSignalControl2.TabIndex = 6;
-			this.testSignalControl2.VideoTestSignal = FenveLia.RALRODEX.VideoTestSignal.None;
+			this.testSignalControl2.VideoTestSignal = FenveLia.RALRODEX.VideoTestSignal.Off;
 			// 
 			// lblFS3
 			// 
@@ -209,7 +209,7 @@ namespace FenveLia.RALRODEX.Video
 			this.testSignalControl3.Name = "testSignalControl3";
 			this.testSignalControl3.Size = new System.Drawing.Size(643, 33);
 			this.testSignalControl3.TabIndex = 8;
-			this.testSignalControl3.VideoTestSignal = FenveLia.RALRODEX.VideoTestSignal.None;
+			this.testSignalControl3.VideoTestSignal = FenveLia.RALRODEX.VideoTestSignal.Off;
 			// 
 			// lblFS4
 			// 
@@ -230,7 +230,7 @@ namespace FenveLia.RALRODEX.Video
 			this.testSignalControl4.Name = "testSignalControl4";
 			this.testSignalControl4.Size = new System.Drawing.Size(643, 33);
 			this.testSignalControl4.TabIndex = 10;
-			this.testSignalControl4.VideoTestSignal = FenveLia.RALRODEX.VideoTestSignal.None;
+			this.testSignalControl4.VideoTestSignal = FenveLia.RALRODEX.VideoTestSignal.Off;
 			// 
 			// lblFS5
 			// 
@@ -251,7 +251,7 @@ namespace FenveLia.RALRODEX.Video
 			this.testSignalControl5.Name = "testSignalControl5";
 			this.testSignalControl5.Size = new System.Drawing.Size(643, 33);
 			this.testSignalControl5.TabIndex = 12;
-			this.testSignalControl5.VideoTestSignal = FenveLia.RALRODEX.VideoTestSignal.None;
+			this.testSignalControl5.VideoTestSignal = FenveLia.RALRODEX.VideoTestSignal.Off;
 			// 
 			// lblFS6
 			// 
@@ -272,7 +272,7 @@ namespace FenveLia.RALRODEX.Video
 			this.testSignalControl6.Name = "testSignalControl6";
 			this.testSignalControl6.Size = new System.Drawing.Size(643, 33);
 			this.testSignalControl6.TabIndex = 14;
-			this.testSignalControl6.VideoTestSignal = FenveLia.RALRODEX.VideoTestSignal.None;
+			this.testSignalControl6.VideoTestSignal = FenveLia.RALRODEX.VideoTestSignal.Off;
 			// 
 			// lblFS7
 			// 
@@ -293,7 +293,7 @@ namespace FenveLia.RALRODEX.Video
 			this.testSignalControl7.Name = "testSignalControl7";
 			this.testSignalControl7.Size = new System.Drawing.Size(643, 33);
 			this.testSignalControl7.TabIndex = 16;
-			this.testSignalControl7.VideoTestSignal = FenveLia.RALRODEX.VideoTestSignal.None;
+			this.testSignalControl7.VideoTestSignal = FenveLia.RALRODEX.VideoTestSignal.Off;
 			// 
 			// lblFS8
 			// 
@@ -314,7 +314,7 @@ namespace FenveLia.RALRODEX.Video
 			this.testSignalControl8.Name = "testSignalControl8";
 			this.testSignalControl8.Size = new System.Drawing.Size(643, 33);
 			this.testSignalControl8.TabIndex = 18;
-			this.testSignalControl8.VideoTestSignal = FenveLia.RALRODEX.VideoTestSignal.None;
+			this.testSignalControl8.VideoTestSignal = FenveLia.RALRODEX.VideoTestSignal.Off;
 			// 
 			// testSignalControl9
 			// 
@@ -324,7 +324,7 @@ namespace FenveLia.RALRODEX.Video
 			this.testSignalControl9.Name = "testSignalControl9";
 			this.testSignalControl9.Size = new System.Drawing.Size(643, 33);
 			this.testSignalControl9.TabIndex = 20;
-			this.testSignalControl9.VideoTestSignal = FenveLia.RALRODEX.VideoTestSignal.None;
+			this.testSignalControl9.VideoTestSignal = FenveLia.RALRODEX.VideoTestSignal.Off;
 			// 
 			// testSignalControl10
 			// 
@@ -334,7 +334,7 @@ namespace FenveLia.RALRODEX.Video
 			this.testSignalControl10.Name = "testSignalControl10";
 			this.testSignalControl10.Size = new System.Drawing.Size(643, 33);
 			this.testSignalControl10.TabIndex = 22;
-			this.testSignalControl10.VideoTestSignal = FenveLia.RALRODEX.VideoTestSignal.None;
+			this.testSignalControl10.VideoTestSignal = FenveLia.RALRODEX.VideoTestSignal.Off;
 			// 
 			// button1
 			// 

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
-using FenveLia.Ralrodex.ParameterWrapper;
-using FenveLia.RALRODEX.ParameterWrapper;
+using FenveLia.RALRODEX;
+using FenveLia.RALRODEX;
 using FenveLia.RALRODEX.VideoDG;
 
 namespace FenveLia.RALRODEX.Video

@@ -1,8 +1,8 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using FenveLia.Ralrodex.ParameterWrapper;
-using FenveLia.RALRODEX.ParameterWrapper;
+using FenveLia.RALRODEX;
+using FenveLia.RALRODEX;
 using FenveLia.RALRODEX.Properties;
 using FenveLia.RALRODEX.VideoDG;
 
@@ -113,13 +113,13 @@ namespace FenveLia.RALRODEX.Video
                     pnlYPbPr.Visible = false;
                     pnlRGB.Visible = false;
                     break;
-                case ClipMode.YCbCr:
+                case ClipMode.YbrClip:
                     cmsMode.SelectedIndex = 1;
                     pnlYPbPr.Visible = true;
                     pnlOff.Visible = false;
                     pnlRGB.Visible = false;
                     break;
-                case ClipMode.Rgb:
+                case ClipMode.RgbClip:
                     cmsMode.SelectedIndex = 2;
                     pnlRGB.Visible = true;
                     pnlOff.Visible = false;
@@ -165,8 +165,8 @@ namespace FenveLia.RALRODEX.Video
             switch (cmsMode.SelectedIndex)
             {
                 case 0: ctrlMode = ClipMode.Off; break;
-                case 1: ctrlMode = ClipMode.YCbCr; break;
-                case 2: ctrlMode = ClipMode.Rgb; break;
+                case 1: ctrlMode = ClipMode.YbrClip; break;
+                case 2: ctrlMode = ClipMode.RgbClip; break;
                 // An unknown index leaves every channel unchanged and sends nothing.
                 default: return;
             }
