@@ -142,9 +142,8 @@ namespace FenveLia.RALRODEX.Video
             }
             var before = Value;
             Value = value;
-            if (Value != before || value != before)
+            if (Value != before)
             {
-                ShowValue();
                 ValueChanged?.Invoke(this, EventArgs.Empty);
             }
         }
