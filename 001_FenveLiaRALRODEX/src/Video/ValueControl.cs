@@ -19,6 +19,7 @@ namespace FenveLia.RALRODEX.Video
         private int step = 1;
         private int tickCount = 10;
         private bool updating;
+        private int current;
 
         public event EventHandler ValueChanged;
 
@@ -58,11 +59,12 @@ namespace FenveLia.RALRODEX.Video
         [DefaultValue(0)]
         public int Value
         {
-            get { return trackValue.Value; }
+            get { return current; }
             set
             {
+                current = Fit(value);
                 updating = true;
-                try { trackValue.Value = Fit(value); }
+                try { trackValue.Value = current; }
                 finally { updating = false; }
                 ShowValue();
             }
@@ -72,14 +74,14 @@ namespace FenveLia.RALRODEX.Video
         public int Minimum
         {
             get { return trackValue.Minimum; }
-            set { trackValue.Minimum = value; UpdateTicks(); }
+            set { trackValue.Minimum = value; UpdateTicks(); Value = current; }
         }
 
         [DefaultValue(100)]
         public int Maximum
         {
             get { return trackValue.Maximum; }
-            set { trackValue.Maximum = value; UpdateTicks(); }
+            set { trackValue.Maximum = value; UpdateTicks(); Value = current; }
         }
 
         [DefaultValue(1)]
