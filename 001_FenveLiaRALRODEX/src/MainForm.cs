@@ -26,6 +26,12 @@ namespace FenveLia.RALRODEX
             AddScreen("Test Signal", typeof(Video.TestSignalForm));
             AddScreen("Loss Mode", typeof(Video.LossModeForm));
             AddScreen("System Settings", typeof(Video.SystemSettingsForm));
+            AddScreen("Output Select", typeof(Video.OutputSelectForm));
+            AddScreen("Clean Switch", typeof(Video.CleanSwitchForm));
+            AddScreen("Payload ID Status", typeof(Video.PayloadIdStatusForm));
+            AddScreen("Ancillary Demux", typeof(Video.AncillaryDemuxForm));
+            AddScreen("Ancillary Mux", typeof(Video.AncillaryMuxForm));
+            AddScreen("Audio Mux", typeof(Video.AudioMuxForm));
             if (Settings.Default.UnitList != null)
             {
                 cmbUnits.Items.AddRange(Settings.Default.UnitList);
@@ -85,15 +91,11 @@ namespace FenveLia.RALRODEX
 
         private void AddScreen(string caption, Type screen)
         {
-            var button = new Button
+            var button = new UIControls.CustomButton
             {
                 Text = caption,
                 Tag = screen,
                 Size = new System.Drawing.Size(124, 28),
-                FlatStyle = FlatStyle.Flat,
-                BackColor = Settings.Default.ButtonNormalBackgroundColor,
-                ForeColor = Settings.Default.ButtonForeColor,
-                UseVisualStyleBackColor = false,
             };
             button.Click += OpenScreen;
             pnlScreens.Controls.Add(button);

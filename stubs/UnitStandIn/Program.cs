@@ -80,6 +80,13 @@ static class UnitStandIn
             block[Channel(ch, "SystemFormat")] = (short)SystemFormat.Format1080I59;
         }
 
+        var com = Field(typeof(PARAM), "Com") / 2;
+        for (var i = 0; i < 10; i++)
+        {
+            block[com + Field(typeof(CONTROL_COM), "CrossPointOut") / 2 + i] = (short)i;
+            block[com + Field(typeof(CONTROL_COM), "SdiOutput") / 2 + i] = (short)i;
+        }
+
         var slot = Status("Slots");
         var cards = new[] { OptionType.FA10AES_BL, OptionType.FA10ANA_AUD, OptionType.FA10GPI, OptionType.FA10DO };
         for (var i = 0; i < cards.Length; i++) Run(slot + i * 3, (int)cards[i], 0x0101, 0x0102);

@@ -53,25 +53,8 @@ namespace FenveLia.RALRODEX.Tests
             foreach (var text in new[] { "127.0.0.1", "" })
             {
                 address.Text = text;
-                string shown = null;
-                // The refusal is a message box: read and close it from the message loop.
-                var closer = new Timer { Interval = 200 };
-                closer.Tick += (s, e) =>
-                {
-                    var box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != form && f.Modal);
-                    if (box != null)
-                    {
-                        // Mono's message box draws its text; it keeps it in a field of its own.
-                        shown = string.Join(" ", box.GetType()
-                            .GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                            .Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(box)));
-                        box.Close();
-                    }
-                };
-                closer.Start();
-                connect.PerformClick();
-                closer.Stop();
-                Assert.Contains(Messages.InvalidIPAddress, shown ?? "");
+                var shown = UnitFixture.WhileModal(() => connect.PerformClick(), box => false);
+                Assert.Contains(Messages.InvalidIPAddress, shown);
             }
             Assert.Equal(ControlState.Connected, ControlFormBase.RemoteControler.ControlState);
         }

@@ -113,6 +113,47 @@ namespace FenveLia.RALRODEX.Tests
             Application.DoEvents();
         }
 
+        /// <summary>
+        /// Runs an action that opens modal windows: each new modal window is handed to answer
+        /// (true once it was dealt with), and a message box is read and closed. Returns the text of
+        /// the message boxes shown.
+        /// </summary>
+        public static string WhileModal(Action open, Func<Form, bool> answer)
+        {
+            var shown = "";
+            var done = new HashSet<Form>();
+            var timer = new System.Windows.Forms.Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && done.Add(f)).ToArray())
+                {
+                    if (form.GetType().Name.Contains("MessageBox"))
+                    {
+                        // Mono's message box draws its text; it keeps it in a field of its own.
+                        shown += string.Join(" ", form.GetType()
+                            .GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                            .Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(form)));
+                        form.Close();
+                    }
+                    else
+                    {
+                        // Answered from the message loop, not inside this tick, so that this timer
+                        // still ticks in a modal loop the answer opens.
+                        form.BeginInvoke((Action)(() => { if (!answer(form)) done.Remove(form); }));
+                    }
+                }
+            };
+            timer.Start();
+            try { open(); }
+            finally { timer.Stop(); }
+            return shown;
+        }
+
+        public static Control Find(Control form, string name)
+        {
+            return form.Controls.Find(name, true)[0];
+        }
+
         public static IEnumerable<Control> All(Control root)
         {
             foreach (Control child in root.Controls)

@@ -16,21 +16,16 @@ namespace FenveLia.RALRODEX.Tests
             this.unit = unit;
         }
 
-        static Control Find(Control form, string name)
-        {
-            return form.Controls.Find(name, true)[0];
-        }
-
         [Fact]
         public void ProcessAmplifierStepsClampsAndShowsTheUnitsLevel()
         {
             var form = unit.Open<ProcessAmplifierForm>();
             try
             {
-                UnitFixture.Click(Find(form, "fsTarget"), "FS 3");
+                UnitFixture.Click(UnitFixture.Find(form, "fsTarget"), "FS 3");
                 var word = UnitFixture.ChannelWord(2, "VideoLevel");
                 unit.Play(word, 1995);
-                var level = (VideoControl)Find(form, "VideoLevel");
+                var level = (VideoControl)UnitFixture.Find(form, "VideoLevel");
                 UnitFixture.Pump(() => level.Value == 1995);
 
                 // Ten steps up from 1995 passes the top, so the level stops at 2000.
@@ -39,7 +34,7 @@ namespace FenveLia.RALRODEX.Tests
                 UnitFixture.Click(level, "Unity");
                 unit.WaitWrite(word, 1000);
 
-                UnitFixture.Click(Find(form, "Hue"), "<");
+                UnitFixture.Click(UnitFixture.Find(form, "Hue"), "<");
                 unit.WaitWrite(UnitFixture.ChannelWord(2, "ChromaPhase"), -2);
                 UnitFixture.Click(form, "Mode 2");
                 unit.WaitWrite(UnitFixture.ChannelWord(2, "Split"), 2);
@@ -57,17 +52,17 @@ namespace FenveLia.RALRODEX.Tests
             try
             {
                 // The FS choice is shared by every screen's selector: choose FS 1 here.
-                UnitFixture.Click(Find(form, "fsTarget"), "FS 1");
-                UnitFixture.Click(Find(form, "cmsMode"), "RGB");
+                UnitFixture.Click(UnitFixture.Find(form, "fsTarget"), "FS 1");
+                UnitFixture.Click(UnitFixture.Find(form, "cmsMode"), "RGB");
                 unit.WaitWrite(UnitFixture.ChannelWord(0, "ClipMode"), (int)ClipMode.RgbClip);
-                UnitFixture.Pump(() => Find(form, "pnlRGB").Visible);
+                UnitFixture.Pump(() => UnitFixture.Find(form, "pnlRGB").Visible);
                 // The unit holds -2000, the bottom: a step down stays there, a step up moves.
-                UnitFixture.Click(Find(form, "vcRgbBlack"), "<");
-                UnitFixture.Click(Find(form, "vcRgbBlack"), ">");
+                UnitFixture.Click(UnitFixture.Find(form, "vcRgbBlack"), "<");
+                UnitFixture.Click(UnitFixture.Find(form, "vcRgbBlack"), ">");
                 unit.WaitWrite(UnitFixture.ChannelWord(0, "BlackClipRgb"), -1995);
 
                 unit.Play(UnitFixture.ChannelWord(0, "ClipMode"), (int)ClipMode.YbrClip);
-                UnitFixture.Pump(() => Find(form, "pnlYPbPr").Visible && ((ClipModeSelect)Find(form, "cmsMode")).SelectedIndex == 1);
+                UnitFixture.Pump(() => UnitFixture.Find(form, "pnlYPbPr").Visible && ((ClipModeSelect)UnitFixture.Find(form, "cmsMode")).SelectedIndex == 1);
             }
             finally
             {
@@ -81,13 +76,13 @@ namespace FenveLia.RALRODEX.Tests
             var form = unit.Open<TestSignalForm>();
             try
             {
-                UnitFixture.Click(Find(form, "testSignalControl4"), "Ramp");
+                UnitFixture.Click(UnitFixture.Find(form, "testSignalControl4"), "Ramp");
                 unit.WaitWrite(UnitFixture.ChannelWord(3, "TestSignal"), (int)VideoTestSignal.Ramp);
-                UnitFixture.Click(Find(form, "testSignalControlAll"), "SMPTE Color Bar");
+                UnitFixture.Click(UnitFixture.Find(form, "testSignalControlAll"), "SMPTE Color Bar");
                 unit.WaitWrite(Block.Word(typeof(SYSTEM), "AllVideoTestSignal"), (int)VideoTestSignal.SmpteColorBar);
 
                 unit.Play(UnitFixture.ChannelWord(5, "TestSignal"), (int)VideoTestSignal.ColorBar);
-                var fs6 = (TestSignalControl)Find(form, "testSignalControl6");
+                var fs6 = (TestSignalControl)UnitFixture.Find(form, "testSignalControl6");
                 UnitFixture.Pump(() => fs6.VideoTestSignal == VideoTestSignal.ColorBar);
             }
             finally
@@ -102,11 +97,11 @@ namespace FenveLia.RALRODEX.Tests
             var form = unit.Open<LossModeForm>();
             try
             {
-                UnitFixture.Click(Find(form, "lossModeSelect7"), "Auto Freeze");
+                UnitFixture.Click(UnitFixture.Find(form, "lossModeSelect7"), "Auto Freeze");
                 unit.WaitWrite(UnitFixture.ChannelWord(6, "LossMode"), (int)LossMode.AutoFreeze);
 
                 unit.Play(UnitFixture.ChannelWord(8, "LossMode"), (int)LossMode.Magenta);
-                var fs9 = (LossModeControl)Find(form, "lossModeSelect9");
+                var fs9 = (LossModeControl)UnitFixture.Find(form, "lossModeSelect9");
                 UnitFixture.Pump(() => fs9.LossMode == LossMode.Magenta);
             }
             finally
@@ -121,20 +116,20 @@ namespace FenveLia.RALRODEX.Tests
             var form = unit.Open<SystemSettingsForm>();
             try
             {
-                UnitFixture.Click(Find(form, "fsSelector"), "FS 2");
-                var freeze = (CustomCheckBox)Find(form, "checkFreezeOn");
+                UnitFixture.Click(UnitFixture.Find(form, "fsSelector"), "FS 2");
+                var freeze = (CustomCheckBox)UnitFixture.Find(form, "checkFreezeOn");
                 UnitFixture.Press(freeze);
                 unit.WaitWrite(UnitFixture.ChannelWord(1, "FreezeEnable"), 1);
                 Assert.Equal("ON", freeze.Text);
 
                 // Freeze is for Frame sync only: leaving it clears the freeze first.
-                UnitFixture.Click(Find(form, "grpSync"), "AVDL");
+                UnitFixture.Click(UnitFixture.Find(form, "grpSync"), "AVDL");
                 unit.WaitWrite(UnitFixture.ChannelWord(1, "FreezeEnable"), 0);
                 unit.WaitWrite(UnitFixture.ChannelWord(1, "SyncMode"), (int)SyncMode.Avdl);
-                Assert.False(Find(form, "grpFreeze").Enabled);
+                Assert.False(UnitFixture.Find(form, "grpFreeze").Enabled);
 
                 // A phase past its range stops at the end of it.
-                var phase = (ValueControl)Find(form, "valueVerticalPhase");
+                var phase = (ValueControl)UnitFixture.Find(form, "valueVerticalPhase");
                 unit.Play(UnitFixture.ChannelWord(1, "VerticalPhase"), (short)phase.Maximum);
                 UnitFixture.Pump(() => phase.Value == phase.Maximum);
                 UnitFixture.Click(phase, ">");

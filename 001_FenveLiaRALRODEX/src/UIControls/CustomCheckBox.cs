@@ -43,8 +43,10 @@ namespace FenveLia.RALRODEX.UIControls
 
         protected override void OnCheckedChanged(EventArgs e)
         {
-            // Hover keeps the state's colour, and the text follows before handlers run.
-            FlatAppearance.MouseOverBackColor = Checked ? FlatAppearance.CheckedBackColor : this.BackColor;
+            // The background shows the state itself (Mono paints CheckedBackColor only on the
+            // focused button); hover keeps that colour, and the text follows before handlers run.
+            this.BackColor = Checked ? Settings.Default.ButtonActiveBackgroundColor : Settings.Default.ButtonNormalBackgroundColor;
+            FlatAppearance.MouseOverBackColor = this.BackColor;
             UpdateText();
             base.OnCheckedChanged(e);
         }

@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using FenveLia.Ralrodex.ParameterWrapper;
+using FenveLia.RALRODEX;
 
 namespace FenveLia.RALRODEX.Video
 {
@@ -1178,7 +1178,7 @@ namespace FenveLia.RALRODEX.Video
         {
             // パラメータ更新
             if (channel != null && cmbLineVINtsc.SelectedIndex != -1) {
-                var param = channel.GetLevelParameter(LevelAncillaryKind.Vi, false);
+                var param = channel.GetLevelParameter(LevelAncillaryKind.VideoIndex, false);
                 param.DetectLine = cmbLineVINtsc.SelectedIndex + 12;
                 SendCommand();
             }
@@ -1193,7 +1193,7 @@ namespace FenveLia.RALRODEX.Video
         {
             // パラメータ更新
             if (channel != null && cmbLineVIPal.SelectedIndex != -1) {
-                var param = channel.GetLevelParameter(LevelAncillaryKind.Vi, true);
+                var param = channel.GetLevelParameter(LevelAncillaryKind.VideoIndex, true);
                 param.DetectLine = cmbLineVIPal.SelectedIndex + 8;
                 SendCommand();
             }
@@ -1208,7 +1208,7 @@ namespace FenveLia.RALRODEX.Video
         {
             // パラメータ更新
             if (channel != null && cmbLineWssPal.SelectedIndex != -1) {
-                var param = channel.GetLevelParameter(LevelAncillaryKind.Wss, true);
+                var param = channel.GetLevelParameter(LevelAncillaryKind.WideScreenSignaling, true);
                 param.DetectLine = cmbLineWssPal.SelectedIndex + 8;
                 SendCommand();
             }
@@ -1308,9 +1308,9 @@ namespace FenveLia.RALRODEX.Video
                     radioTimeCode[index].Checked = true;
                 }
                 // 検出ラインの表示更新
-                DisplayUpdateLine(cmbLineVINtsc, channel, LevelAncillaryKind.Vi, false, 12);
-                DisplayUpdateLine(cmbLineVIPal, channel, LevelAncillaryKind.Vi, true, 8);
-                DisplayUpdateLine(cmbLineWssPal, channel, LevelAncillaryKind.Wss, true, 8);
+                DisplayUpdateLine(cmbLineVINtsc, channel, LevelAncillaryKind.VideoIndex, false, 12);
+                DisplayUpdateLine(cmbLineVIPal, channel, LevelAncillaryKind.VideoIndex, true, 8);
+                DisplayUpdateLine(cmbLineWssPal, channel, LevelAncillaryKind.WideScreenSignaling, true, 8);
                 DisplayUpdateLine(cmbLineVitcNtsc, channel, LevelAncillaryKind.Vitc, false, 12);
                 DisplayUpdateLine(cmbLineVitcPal, channel, LevelAncillaryKind.Vitc, true, 8);
                 // 押し下げボタンの表示を更新

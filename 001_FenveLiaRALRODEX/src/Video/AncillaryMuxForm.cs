@@ -200,7 +200,7 @@ namespace FenveLia.RALRODEX.Video
 		private void comboLineWssPalSelectedIndexChanged(object sender, EventArgs e)
 		{
 			// PAL
-			this.GetLevel(LevelAncillaryKind.WssIndex, true).EmbedLine = this.comboLineWssPal.SelectedIndex + 8;
+			this.GetLevel(LevelAncillaryKind.WideScreenSignaling, true).EmbedLine = this.comboLineWssPal.SelectedIndex + 8;
 			this.SendCommand();
 		}
 
@@ -212,7 +212,7 @@ namespace FenveLia.RALRODEX.Video
 		private void comboLineVitcNtscSelectedIndexChanged(object sender, EventArgs e)
 		{
 			// NTSC
-			this.GetLevel(LevelAncillaryKind.VitcIndex, false).EmbedLine = this.comboLineVitcNtsc.SelectedIndex + 12;
+			this.GetLevel(LevelAncillaryKind.Vitc, false).EmbedLine = this.comboLineVitcNtsc.SelectedIndex + 12;
 			this.SendCommand();
 		}
 
@@ -224,7 +224,7 @@ namespace FenveLia.RALRODEX.Video
 		private void comboLineVitcPalSelectedIndexChanged(object sender, EventArgs e)
 		{
 			// PAL
-			this.GetLevel(LevelAncillaryKind.VitcIndex, true).EmbedLine = this.comboLineVitcPal.SelectedIndex + 8;
+			this.GetLevel(LevelAncillaryKind.Vitc, true).EmbedLine = this.comboLineVitcPal.SelectedIndex + 8;
 			this.SendCommand();
 		}
 		#endregion
@@ -241,7 +241,7 @@ namespace FenveLia.RALRODEX.Video
 		private void radioEnableCcLevel525_CheckedChanged(object sender, EventArgs e)
 		{
 			// NTSC
-			this.GetLevel(LevelAncillaryKind.CcLevelIndex, false).Embeded = this.radioEnableCcLevelNtsc.Checked;
+			this.GetLevel(LevelAncillaryKind.CloseedCaption, false).Embeded = this.radioEnableCcLevelNtsc.Checked;
 			this.SendCommand();
 		}
 		#endregion
@@ -256,7 +256,7 @@ namespace FenveLia.RALRODEX.Video
 		private void radioEnableCcRaw525_CheckedChanged(object sender, EventArgs e)
 		{
 			// NTSC
-			this.GetPacket(PacketAncillaryKind.CcRawIndex).Embeded[0] = this.radioEnableCcRawNtsc.Checked;
+			this.GetPacket(PacketAncillaryKind.SdCaption).Embeded[0] = this.radioEnableCcRawNtsc.Checked;
 			this.SendCommand();
 		}
 
@@ -269,7 +269,7 @@ namespace FenveLia.RALRODEX.Video
 		{
 			// Embeded holds one flag per format: slot 0 for 525/60, 1 for 625/50, 2 for HD. This
 			// form uses only slot 2 for CDP and only slot 0 for CC raw.
-			this.GetPacket(PacketAncillaryKind.CdpIndex).Embeded[2] = this.radioEnableCdpHD.Checked;
+			this.GetPacket(PacketAncillaryKind.HdCaption).Embeded[2] = this.radioEnableCdpHD.Checked;
 			this.SendCommand();
 		}
 
@@ -281,7 +281,7 @@ namespace FenveLia.RALRODEX.Video
 		private void radioEnableAfd525_CheckedChanged(object sender, EventArgs e)
 		{
 			// NTSC
-			this.GetPacket(PacketAncillaryKind.AfdIndex).Embeded[0] = this.radioEnableAfdNtsc.Checked;
+			this.GetPacket(PacketAncillaryKind.ActiveFormatDescription).Embeded[0] = this.radioEnableAfdNtsc.Checked;
 			this.SendCommand();
 		}
 
@@ -293,7 +293,7 @@ namespace FenveLia.RALRODEX.Video
 		private void radioEnableAfd625_CheckedChanged(object sender, EventArgs e)
 		{
 			// PAL
-			this.GetPacket(PacketAncillaryKind.AfdIndex).Embeded[1] = this.radioEnableAfdPal.Checked;
+			this.GetPacket(PacketAncillaryKind.ActiveFormatDescription).Embeded[1] = this.radioEnableAfdPal.Checked;
 			this.SendCommand();
 		}
 
@@ -305,7 +305,7 @@ namespace FenveLia.RALRODEX.Video
 		private void radioEnableAfd1080i_CheckedChanged(object sender, EventArgs e)
 		{
 			// HD
-			this.GetPacket(PacketAncillaryKind.AfdIndex).Embeded[2] = this.radioEnableAfdHD.Checked;
+			this.GetPacket(PacketAncillaryKind.ActiveFormatDescription).Embeded[2] = this.radioEnableAfdHD.Checked;
 			this.SendCommand();
 		}
 		#endregion
@@ -344,7 +344,7 @@ namespace FenveLia.RALRODEX.Video
 		private void radioEnableWss625_CheckedChanged(object sender, EventArgs e)
 		{
 			// PAL
-			this.GetLevel(LevelAncillaryKind.WssIndex, true).Embeded = this.radioEnableWssPal.Checked;
+			this.GetLevel(LevelAncillaryKind.WideScreenSignaling, true).Embeded = this.radioEnableWssPal.Checked;
 			this.SendCommand();
 		}
 
@@ -356,7 +356,7 @@ namespace FenveLia.RALRODEX.Video
 		private void radioEnableVitc525_CheckedChanged(object sender, EventArgs e)
 		{
 			// NTSC
-			this.GetLevel(LevelAncillaryKind.VitcIndex, false).Embeded = this.radioEnableVitcNtsc.Checked;
+			this.GetLevel(LevelAncillaryKind.Vitc, false).Embeded = this.radioEnableVitcNtsc.Checked;
 			this.SendCommand();
 		}
 
@@ -368,7 +368,7 @@ namespace FenveLia.RALRODEX.Video
 		private void radioEnableVitc625_CheckedChanged(object sender, EventArgs e)
 		{
 			// PAL
-			this.GetLevel(LevelAncillaryKind.VitcIndex, true).Embeded = this.radioEnableVitcPal.Checked;
+			this.GetLevel(LevelAncillaryKind.Vitc, true).Embeded = this.radioEnableVitcPal.Checked;
 			this.SendCommand();
 		}
 		#endregion
@@ -383,7 +383,7 @@ namespace FenveLia.RALRODEX.Video
 		private void radioEnableAtc525_CheckedChanged(object sender, EventArgs e)
 		{
 			// NTSC
-			this.GetPacket(PacketAncillaryKind.AtcIndex).Embeded[0] = this.radioEnableAtcNtsc.Checked;
+			this.GetPacket(PacketAncillaryKind.Atc).Embeded[0] = this.radioEnableAtcNtsc.Checked;
 			this.SendCommand();
 		}
 
@@ -395,7 +395,7 @@ namespace FenveLia.RALRODEX.Video
 		private void radioEnableAtc625_CheckedChanged(object sender, EventArgs e)
 		{
 			// PAL
-			this.GetPacket(PacketAncillaryKind.AtcIndex).Embeded[1] = this.radioEnableAtcPal.Checked;
+			this.GetPacket(PacketAncillaryKind.Atc).Embeded[1] = this.radioEnableAtcPal.Checked;
 			this.SendCommand();
 		}
 
@@ -407,7 +407,7 @@ namespace FenveLia.RALRODEX.Video
 		private void radioEnableAtcHD_CheckedChanged(object sender, EventArgs e)
 		{
 			// HD
-			this.GetPacket(PacketAncillaryKind.AtcIndex).Embeded[2] = this.radioEnableAtcHD.Checked;
+			this.GetPacket(PacketAncillaryKind.Atc).Embeded[2] = this.radioEnableAtcHD.Checked;
 			this.SendCommand();
 		}
 		#endregion
@@ -469,7 +469,7 @@ namespace FenveLia.RALRODEX.Video
 				{
 					try
 					{
-						this.comboLineWssPal.SelectedIndex = this.GetLevel(LevelAncillaryKind.WssIndex, true).EmbedLine - 8;
+						this.comboLineWssPal.SelectedIndex = this.GetLevel(LevelAncillaryKind.WideScreenSignaling, true).EmbedLine - 8;
 					}
 					catch
 					{
@@ -480,7 +480,7 @@ namespace FenveLia.RALRODEX.Video
 					try
 					{
 						// Same offset of 12 as the NTSC video index list.
-						this.comboLineVitcNtsc.SelectedIndex = this.GetLevel(LevelAncillaryKind.VitcIndex, false).EmbedLine - 12;
+						this.comboLineVitcNtsc.SelectedIndex = this.GetLevel(LevelAncillaryKind.Vitc, false).EmbedLine - 12;
 					}
 					catch
 					{
@@ -491,7 +491,7 @@ namespace FenveLia.RALRODEX.Video
 					try
 					{
 						// Same offset of 8 as the PAL video index list.
-						this.comboLineVitcPal.SelectedIndex = this.GetLevel(LevelAncillaryKind.VitcIndex, true).EmbedLine - 8;
+						this.comboLineVitcPal.SelectedIndex = this.GetLevel(LevelAncillaryKind.Vitc, true).EmbedLine - 8;
 					}
 					catch
 					{
@@ -500,24 +500,24 @@ namespace FenveLia.RALRODEX.Video
 				
 				// Button update
 				// Level Ancillary
-				CheckedUpdate(this.radioEnableCcLevelNtsc, this.radioDisableCcLevelNtsc, this.GetLevel(LevelAncillaryKind.CcLevelIndex, false).Embeded);
+				CheckedUpdate(this.radioEnableCcLevelNtsc, this.radioDisableCcLevelNtsc, this.GetLevel(LevelAncillaryKind.CloseedCaption, false).Embeded);
 				// Packet Ancillary
-				CheckedUpdate(this.radioEnableCcRawNtsc, this.radioDisableCcRawNtsc, this.GetPacket(PacketAncillaryKind.CcRawIndex).Embeded[0]);
+				CheckedUpdate(this.radioEnableCcRawNtsc, this.radioDisableCcRawNtsc, this.GetPacket(PacketAncillaryKind.SdCaption).Embeded[0]);
 				// CDP is read from slot 2 only, matching its single HD button.
-				CheckedUpdate(this.radioEnableCdpHD, this.radioDisableCdpHD, this.GetPacket(PacketAncillaryKind.CdpIndex).Embeded[2]);
-				CheckedUpdate(this.radioEnableAfdNtsc, this.radioDisableAfdNtsc, this.GetPacket(PacketAncillaryKind.AfdIndex).Embeded[0]);
-				CheckedUpdate(this.radioEnableAfdPal, this.radioDisableAfdPal, this.GetPacket(PacketAncillaryKind.AfdIndex).Embeded[1]);
-				CheckedUpdate(this.radioEnableAfdHD, this.radioDisableAfdHD, this.GetPacket(PacketAncillaryKind.AfdIndex).Embeded[2]);
+				CheckedUpdate(this.radioEnableCdpHD, this.radioDisableCdpHD, this.GetPacket(PacketAncillaryKind.HdCaption).Embeded[2]);
+				CheckedUpdate(this.radioEnableAfdNtsc, this.radioDisableAfdNtsc, this.GetPacket(PacketAncillaryKind.ActiveFormatDescription).Embeded[0]);
+				CheckedUpdate(this.radioEnableAfdPal, this.radioDisableAfdPal, this.GetPacket(PacketAncillaryKind.ActiveFormatDescription).Embeded[1]);
+				CheckedUpdate(this.radioEnableAfdHD, this.radioDisableAfdHD, this.GetPacket(PacketAncillaryKind.ActiveFormatDescription).Embeded[2]);
 				// Level Ancillary
 				CheckedUpdate(this.radioEnableViNtsc, this.radioDisableViNtsc, this.GetLevel(LevelAncillaryKind.VideoIndex, false).Embeded);
 				CheckedUpdate(this.radioEnableViPal, this.radioDisableViPal, this.GetLevel(LevelAncillaryKind.VideoIndex, true).Embeded);
-				CheckedUpdate(this.radioEnableWssPal, this.radioDisableWssPal, this.GetLevel(LevelAncillaryKind.WssIndex, true).Embeded);
-				CheckedUpdate(this.radioEnableVitcNtsc, this.radioDisableVitcNtsc, this.GetLevel(LevelAncillaryKind.VitcIndex, false).Embeded);
-				CheckedUpdate(this.radioEnableVitcPal, this.radioDisableVitcPal, this.GetLevel(LevelAncillaryKind.VitcIndex, true).Embeded);
+				CheckedUpdate(this.radioEnableWssPal, this.radioDisableWssPal, this.GetLevel(LevelAncillaryKind.WideScreenSignaling, true).Embeded);
+				CheckedUpdate(this.radioEnableVitcNtsc, this.radioDisableVitcNtsc, this.GetLevel(LevelAncillaryKind.Vitc, false).Embeded);
+				CheckedUpdate(this.radioEnableVitcPal, this.radioDisableVitcPal, this.GetLevel(LevelAncillaryKind.Vitc, true).Embeded);
 				// Packet Ancillary
-				CheckedUpdate(this.radioEnableAtcNtsc, this.radioDisableAtcNtsc, this.GetPacket(PacketAncillaryKind.AtcIndex).Embeded[0]);
-				CheckedUpdate(this.radioEnableAtcPal, this.radioDisableAtcPal, this.GetPacket(PacketAncillaryKind.AtcIndex).Embeded[1]);
-				CheckedUpdate(this.radioEnableAtcHD, this.radioDisableAtcHD, this.GetPacket(PacketAncillaryKind.AtcIndex).Embeded[2]);
+				CheckedUpdate(this.radioEnableAtcNtsc, this.radioDisableAtcNtsc, this.GetPacket(PacketAncillaryKind.Atc).Embeded[0]);
+				CheckedUpdate(this.radioEnableAtcPal, this.radioDisableAtcPal, this.GetPacket(PacketAncillaryKind.Atc).Embeded[1]);
+				CheckedUpdate(this.radioEnableAtcHD, this.radioDisableAtcHD, this.GetPacket(PacketAncillaryKind.Atc).Embeded[2]);
 			}
 			catch (Exception)
 			{

@@ -200,7 +200,7 @@ namespace FenveLia.RALRODEX.Video
 
             switch (type)
             {
-                case OptionType.DO:
+                case OptionType.FA10DO:
                     if (channel == 0)
                     {
                         Parameter.Slots[slot].DOOutputSourceA = value;
@@ -249,7 +249,7 @@ namespace FenveLia.RALRODEX.Video
 
                 switch (optionType)
                 {
-                    case OptionType.DO:
+                    case OptionType.FA10DO:
                         // For slot 2 the label is "FA-10DO", a new line, then "SlotC 1c/1d" or
                         // "SlotC 2c/2d".
                         string labelText = string.Format(Program.InvariantCulture, "FA-10DO{1}Slot{0} ", (char)('A' + slot), Environment.NewLine);
@@ -276,7 +276,7 @@ namespace FenveLia.RALRODEX.Video
 
                 switch (optionType)
                 {
-                    case OptionType.DO:
+                    case OptionType.FA10DO:
                         this.optControl[slot, 0].Item1.Visible = true;
                         this.optControl[slot, 0].Item2.Visible = true;
                         this.optControl[slot, 1].Item1.Visible = true;

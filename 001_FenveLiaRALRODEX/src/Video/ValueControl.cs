@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using FenveLia.RALRODEX.Properties;
+using FenveLia.RALRODEX.UIControls;
 
 namespace FenveLia.RALRODEX.Video
 {
@@ -152,15 +152,11 @@ namespace FenveLia.RALRODEX.Video
 
         private Button StepButton(string text, Func<int> target)
         {
-            var button = new Button
+            var button = new CustomButton
             {
                 Text = text,
                 AutoSize = true,
                 MinimumSize = new Size(28, 24),
-                FlatStyle = FlatStyle.Flat,
-                BackColor = Settings.Default.ButtonNormalBackgroundColor,
-                ForeColor = Settings.Default.ButtonForeColor,
-                UseVisualStyleBackColor = false,
             };
             button.Click += (sender, e) => SetByOperator(target());
             return button;

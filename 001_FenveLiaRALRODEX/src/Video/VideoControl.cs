@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
-using FenveLia.RALRODEX.Properties;
+using FenveLia.RALRODEX.UIControls;
 
 namespace FenveLia.RALRODEX.Video
 {
@@ -89,15 +89,11 @@ namespace FenveLia.RALRODEX.Video
 
         private Button StepButton(string text, int steps)
         {
-            var button = new Button
+            var button = new CustomButton
             {
                 Text = text,
                 Dock = DockStyle.Fill,
-                FlatStyle = FlatStyle.Flat,
-                BackColor = Settings.Default.ButtonNormalBackgroundColor,
-                ForeColor = Settings.Default.ButtonForeColor,
                 Margin = new Padding(2, 10, 2, 10),
-                UseVisualStyleBackColor = false,
             };
             button.Click += (sender, e) => OnValueChanged(
                 new VideoControlEventArgs(steps * InclementStep, steps == 0));
