@@ -32,6 +32,13 @@ namespace FenveLia.RALRODEX
             AddScreen("Ancillary Demux", typeof(Video.AncillaryDemuxForm));
             AddScreen("Ancillary Mux", typeof(Video.AncillaryMuxForm));
             AddScreen("Audio Mux", typeof(Video.AudioMuxForm));
+            AddScreen("Analog Input", typeof(Audio.AnalogInputForm));
+            AddScreen("Master Mute", typeof(Audio.MasterMuteForm));
+            AddScreen("Polarity", typeof(Audio.PolarityForm));
+            AddScreen("SRC", typeof(Audio.SrcForm));
+            AddScreen("Audio Test Signal", typeof(Audio.AudioTestSignalForm));
+            AddScreen("Embedded Demux", typeof(Audio.EmbeddedDemuxForm));
+            AddScreen("Embedded Mux", typeof(Audio.EmbeddedMuxForm));
             if (Settings.Default.UnitList != null)
             {
                 cmbUnits.Items.AddRange(Settings.Default.UnitList);

@@ -115,10 +115,10 @@ namespace FenveLia.RALRODEX.Tests
 
         /// <summary>
         /// Runs an action that opens modal windows: each new modal window is handed to answer
-        /// (true once it was dealt with), and a message box is read and closed. Returns the text of
-        /// the message boxes shown.
+        /// (true once it was dealt with), and a message box is read, then confirmed or declined.
+        /// Returns the text of the message boxes shown.
         /// </summary>
-        public static string WhileModal(Action open, Func<Form, bool> answer)
+        public static string WhileModal(Action open, Func<Form, bool> answer, bool confirm = false)
         {
             var shown = "";
             var done = new HashSet<Form>();
@@ -133,7 +133,10 @@ namespace FenveLia.RALRODEX.Tests
                         shown += string.Join(" ", form.GetType()
                             .GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
                             .Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(form)));
-                        form.Close();
+                        // Confirmed with its OK button, or else closed, which declines.
+                        var ok = All(form).OfType<Button>().FirstOrDefault(button => button.Text == "OK");
+                        if (confirm && ok != null) ok.PerformClick();
+                        else form.Close();
                     }
                     else
                     {

@@ -106,13 +106,13 @@ namespace FenveLia.RALRODEX.Audio
         {
             switch (Parameter.System.AllAudioTestSignal)
             {
-                case AudioTestSignal.OFF:
+                case AudioTestSignal.Off:
                     arbAll[42].Checked = true;
                     break;
-                case AudioTestSignal.Tone_500Hz:
+                case AudioTestSignal.Tone500Hz:
                     arbAll[43].Checked = true;
                     break;
-                case AudioTestSignal.Tone_1kHz:
+                case AudioTestSignal.Tone1kHz:
                     arbAll[44].Checked = true;
                     break;
                 // An unknown value leaves whichever button was checked before.
@@ -133,13 +133,13 @@ namespace FenveLia.RALRODEX.Audio
             {
                 switch (Parameter.Generic.GetEmbeddedAudio(iParamIdx).AudioTestSignal)
                 {
-                    case AudioTestSignal.OFF:
+                    case AudioTestSignal.Off:
                         arbAll[iParamIdx * RbUnit].Checked = true;
                         break;
-                    case AudioTestSignal.Tone_500Hz:
+                    case AudioTestSignal.Tone500Hz:
                         arbAll[iParamIdx * RbUnit + 1].Checked = true;
                         break;
-                    case AudioTestSignal.Tone_1kHz:
+                    case AudioTestSignal.Tone1kHz:
                         arbAll[iParamIdx * RbUnit + 2].Checked = true;
                         break;
                     default:
@@ -159,9 +159,9 @@ namespace FenveLia.RALRODEX.Audio
                 // Parameter.Slots or Parameter.Generic, depending on that type.
                 switch (Parameter.Status.Slots[iOptIdx].OptionType)
                 {
-                    case OptionType.A_AES:
-                    case OptionType.B_AES:
-                    case OptionType.AB_AES:
+                    case OptionType.FA10AES_BL:
+                    case OptionType.FA10AES_UBL:
+                    case OptionType.FA10AES_UBLC:
                         switch (iOptIdx)
                         {
                             case 0:
@@ -190,20 +190,20 @@ namespace FenveLia.RALRODEX.Audio
                         // set current
                         switch (Parameter.Slots[iOptIdx].DigitalAudio.TestSignal)
                         {
-                            case AudioTestSignal.OFF:
+                            case AudioTestSignal.Off:
                                 arbAll[30 + (iOptIdx * 3)].Checked = true;
                                 break;
-                            case AudioTestSignal.Tone_500Hz:
+                            case AudioTestSignal.Tone500Hz:
                                 arbAll[30 + (iOptIdx * 3) + 1].Checked = true;
                                 break;
-                            case AudioTestSignal.Tone_1kHz:
+                            case AudioTestSignal.Tone1kHz:
                                 arbAll[30 + (iOptIdx * 3) + 2].Checked = true;
                                 break;
                             default:
                                 break;
                         }
                         break;
-                    case OptionType.ANALOG:
+                    case OptionType.FA10ANA_AUD:
                         // Analog AudioのTest Signalを参照する必要がある(2012/02/14)
                         switch (iOptIdx)
                         {
@@ -234,13 +234,13 @@ namespace FenveLia.RALRODEX.Audio
                         // slot with an analog option displays the same selection.
                         switch (Parameter.Generic.AnalogAudioTestSignal)
                         {
-                            case AudioTestSignal.OFF:
+                            case AudioTestSignal.Off:
                                 arbAll[30 + (iOptIdx * 3)].Checked = true;
                                 break;
-                            case AudioTestSignal.Tone_500Hz:
+                            case AudioTestSignal.Tone500Hz:
                                 arbAll[30 + (iOptIdx * 3) + 1].Checked = true;
                                 break;
-                            case AudioTestSignal.Tone_1kHz:
+                            case AudioTestSignal.Tone1kHz:
                                 arbAll[30 + (iOptIdx * 3) + 2].Checked = true;
                                 break;
                             default:
@@ -303,15 +303,15 @@ namespace FenveLia.RALRODEX.Audio
                 // contain more than one of these texts.
                 if (rbRadioButton.Name.Contains("Off"))
                 {
-                    Parameter.System.AllAudioTestSignal = AudioTestSignal.OFF;
+                    Parameter.System.AllAudioTestSignal = AudioTestSignal.Off;
                 }
                 else if (rbRadioButton.Name.Contains("500"))
                 {
-                    Parameter.System.AllAudioTestSignal = AudioTestSignal.Tone_500Hz;
+                    Parameter.System.AllAudioTestSignal = AudioTestSignal.Tone500Hz;
                 }
                 else if (rbRadioButton.Name.Contains("1k"))
                 {
-                    Parameter.System.AllAudioTestSignal = AudioTestSignal.Tone_1kHz;
+                    Parameter.System.AllAudioTestSignal = AudioTestSignal.Tone1kHz;
                 }
 
                 SendCommand();
@@ -334,15 +334,15 @@ namespace FenveLia.RALRODEX.Audio
                 int iSlotIdx = int.Parse(rbRadioButton.Name.Substring(4, 2)) - 1;
                 if (rbRadioButton.Name.Contains("Off"))
                 {
-                    Parameter.Generic.GetEmbeddedAudio(iSlotIdx).AudioTestSignal = AudioTestSignal.OFF;
+                    Parameter.Generic.GetEmbeddedAudio(iSlotIdx).AudioTestSignal = AudioTestSignal.Off;
                 }
                 else if (rbRadioButton.Name.Contains("500"))
                 {
-                    Parameter.Generic.GetEmbeddedAudio(iSlotIdx).AudioTestSignal = AudioTestSignal.Tone_500Hz;
+                    Parameter.Generic.GetEmbeddedAudio(iSlotIdx).AudioTestSignal = AudioTestSignal.Tone500Hz;
                 }
                 else if (rbRadioButton.Name.Contains("1k"))
                 {
-                    Parameter.Generic.GetEmbeddedAudio(iSlotIdx).AudioTestSignal = AudioTestSignal.Tone_1kHz;
+                    Parameter.Generic.GetEmbeddedAudio(iSlotIdx).AudioTestSignal = AudioTestSignal.Tone1kHz;
                 }
 
                 SendCommand();
@@ -385,38 +385,38 @@ namespace FenveLia.RALRODEX.Audio
                 // DisplayOptionSetting reads back.
                 switch (Parameter.Status.Slots[iOptIdx].OptionType)
                 {
-                    case OptionType.A_AES:
-                    case OptionType.B_AES:
-                    case OptionType.AB_AES:
+                    case OptionType.FA10AES_BL:
+                    case OptionType.FA10AES_UBL:
+                    case OptionType.FA10AES_UBLC:
                         if (rbRadioButton.Name.Contains("Off"))
                         {
-                            Parameter.Slots[iOptIdx].DigitalAudio.TestSignal = AudioTestSignal.OFF;
+                            Parameter.Slots[iOptIdx].DigitalAudio.TestSignal = AudioTestSignal.Off;
                         }
                         else if (rbRadioButton.Name.Contains("500"))
                         {
-                            Parameter.Slots[iOptIdx].DigitalAudio.TestSignal = AudioTestSignal.Tone_500Hz;
+                            Parameter.Slots[iOptIdx].DigitalAudio.TestSignal = AudioTestSignal.Tone500Hz;
                         }
                         else if (rbRadioButton.Name.Contains("1k"))
                         {
-                            Parameter.Slots[iOptIdx].DigitalAudio.TestSignal = AudioTestSignal.Tone_1kHz;
+                            Parameter.Slots[iOptIdx].DigitalAudio.TestSignal = AudioTestSignal.Tone1kHz;
                         }
 
                         break;
                     // This writes the one shared analog value, so choosing a tone on any analog
                     // slot changes it for every analog slot.
-                    case OptionType.ANALOG:
+                    case OptionType.FA10ANA_AUD:
                         // Analog AudioのTest Signalを参照する必要がある(2012/02/14)
                         if (rbRadioButton.Name.Contains("Off"))
                         {
-                            Parameter.Generic.AnalogAudioTestSignal = AudioTestSignal.OFF;
+                            Parameter.Generic.AnalogAudioTestSignal = AudioTestSignal.Off;
                         }
                         else if (rbRadioButton.Name.Contains("500"))
                         {
-                            Parameter.Generic.AnalogAudioTestSignal = AudioTestSignal.Tone_500Hz;
+                            Parameter.Generic.AnalogAudioTestSignal = AudioTestSignal.Tone500Hz;
                         }
                         else if (rbRadioButton.Name.Contains("1k"))
                         {
-                            Parameter.Generic.AnalogAudioTestSignal = AudioTestSignal.Tone_1kHz;
+                            Parameter.Generic.AnalogAudioTestSignal = AudioTestSignal.Tone1kHz;
                         }
                         break;
                     default:

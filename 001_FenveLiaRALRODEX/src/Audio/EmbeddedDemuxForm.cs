@@ -215,9 +215,9 @@ namespace FenveLia.RALRODEX.Audio
 						// was.
 						switch (ControlFormBase.Parameter.Generic.GetEmbeddedAudio(index).AudioErrorCorrect)
 						{ // switch
-							case AudioErrorCorrect.None: this.acbEs[index].SelectedIndex = 0; break;
-							case AudioErrorCorrect.Interpolate: this.acbEs[index].SelectedIndex = 1; break;
-							case AudioErrorCorrect.MuteAndInterpolate: this.acbEs[index].SelectedIndex = 2; break;
+							case AudioErrorCorrect.Disable: this.acbEs[index].SelectedIndex = 0; break;
+							case AudioErrorCorrect.Normal: this.acbEs[index].SelectedIndex = 1; break;
+							case AudioErrorCorrect.Sensitive: this.acbEs[index].SelectedIndex = 2; break;
 						} // switch
 					}
 
@@ -259,9 +259,9 @@ namespace FenveLia.RALRODEX.Audio
 					case "ES":
 						switch (cb.SelectedIndex)
 						{ // switch
-							case 0: ControlFormBase.Parameter.Generic.GetEmbeddedAudio(index).AudioErrorCorrect = AudioErrorCorrect.None; break;
-							case 1: ControlFormBase.Parameter.Generic.GetEmbeddedAudio(index).AudioErrorCorrect = AudioErrorCorrect.Interpolate; break;
-							case 2: ControlFormBase.Parameter.Generic.GetEmbeddedAudio(index).AudioErrorCorrect = AudioErrorCorrect.MuteAndInterpolate; break;
+							case 0: ControlFormBase.Parameter.Generic.GetEmbeddedAudio(index).AudioErrorCorrect = AudioErrorCorrect.Disable; break;
+							case 1: ControlFormBase.Parameter.Generic.GetEmbeddedAudio(index).AudioErrorCorrect = AudioErrorCorrect.Normal; break;
+							case 2: ControlFormBase.Parameter.Generic.GetEmbeddedAudio(index).AudioErrorCorrect = AudioErrorCorrect.Sensitive; break;
 						} // switch
 						break;
 				} // switch

@@ -1,10 +1,6 @@
 using System;
 using System.Windows.Forms;
-using FenveLia.Ralrodex.ParameterWrapper;
-using FenveLia.RALRODEX.RemoteControl;
 using FenveLia.RALRODEX;
-using FenveLia.RALRODEX.Api;
-using FenveLia.RALRODEX.StatusChecker;
 
 namespace FenveLia.RALRODEX.Audio
 {
@@ -106,9 +102,9 @@ namespace FenveLia.RALRODEX.Audio
                 // MADI, AES and DANTE all share the digital path and the "AES Op." label.
                 switch (Parameter.Status.Slots[i].OptionType)
                 {
-                    case OptionType.MADI:
-                    case OptionType.AES:
-                    case OptionType.DANTE:
+                    case OptionType.FA10AES_UBL:
+                    case OptionType.FA10AES_BL:
+                    case OptionType.FA10AES_UBLC:
                         switch (i)
                         {
                             case 0:
@@ -140,7 +136,7 @@ namespace FenveLia.RALRODEX.Audio
                             acbAll[10 + i].Text = "OFF";
                         }
                         break;
-                    case OptionType.Analog:
+                    case OptionType.FA10ANA_AUD:
                         switch (i)
                         {
                             case 0:
@@ -258,12 +254,12 @@ namespace FenveLia.RALRODEX.Audio
 
                 switch (Parameter.Status.Slots[no].OptionType)
                 {
-                    case OptionType.MADI:
-                    case OptionType.AES:
-                    case OptionType.DANTE:
+                    case OptionType.FA10AES_UBL:
+                    case OptionType.FA10AES_BL:
+                    case OptionType.FA10AES_UBLC:
                         Parameter.Slots[no].DigitalAudio.IsMute = cb.Checked;
                         break;
-                    case OptionType.Analog:
+                    case OptionType.FA10ANA_AUD:
                         // Writing this shared flag mutes or unmutes every analog slot at once, not
                         // just the one clicked.
                         Parameter.Generic.IsAnalogAudioMute = cb.Checked;

@@ -2,7 +2,6 @@ namespace FenveLia.RALRODEX.Audio
 {
     using System;
     using System.Windows.Forms;
-    using FenveLia.Ralrodex.OpCtrl;
     using FenveLia.RALRODEX;
     using FenveLia.RALRODEX.Properties;
     
@@ -271,13 +270,13 @@ namespace FenveLia.RALRODEX.Audio
                     // use. A value that is neither leaves the box as it was.
                     switch (Parameter.Generic.GetEmbeddedAudio(nEe).Polarity[nCh])
                     {
-                        case Polarity.NORM:
+                        case Polarity.Normal:
                             // Example: nEe 9 and nCh 15 give 159, the last embedded box.
                             this.acbAll[nEe * 16 + nCh].Checked = false;
                             this.acbAll[nEe * 16 + nCh].Text = "NORM";
                             break;
 
-                        case Polarity.INV:
+                        case Polarity.Invert:
                             this.acbAll[nEe * 16 + nCh].Checked = true;
                             this.acbAll[nEe * 16 + nCh].Text = "INV";
                             break;
@@ -298,9 +297,9 @@ namespace FenveLia.RALRODEX.Audio
                 // that was fitted before.
                 switch (Parameter.Status.Slots[nSlot].OptionType)
                 {
-                    case OptionType.AESDOLBY:
-                    case OptionType.AESSINGLE:
-                    case OptionType.AESMIX:
+                    case OptionType.FA10AES_BL:
+                    case OptionType.FA10AES_UBL:
+                    case OptionType.FA10AES_UBLC:
                         switch (nSlot)
                         {
                             case 0:
@@ -336,13 +335,13 @@ namespace FenveLia.RALRODEX.Audio
                             
                             switch (audioPolarity)
                             {
-                                case Polarity.NORM:
+                                case Polarity.Normal:
                                     this.acbAll[160 + nSlot * 8 + nCh].Checked = false;
                                     this.acbAll[160 + nSlot * 8 + nCh].Text = "NORM";
                                     
                                     break;
 
-                                case Polarity.INV:
+                                case Polarity.Invert:
                                     this.acbAll[160 + nSlot * 8 + nCh].Checked = true;
                                     this.acbAll[160 + nSlot * 8 + nCh].Text = "INV";
                                     break;
@@ -350,7 +349,7 @@ namespace FenveLia.RALRODEX.Audio
                         }
                         break;
 
-                    case OptionType.ANALOG:
+                    case OptionType.FA10ANA_AUD:
                         switch (nSlot)
                         {
                             case 0:
@@ -384,12 +383,12 @@ namespace FenveLia.RALRODEX.Audio
                             Polarity audioPolarity = Parameter.Generic.AnalogAudioPolarity[nCh];
                             switch (audioPolarity)
                             {
-                                case Polarity.NORM:
+                                case Polarity.Normal:
                                     this.acbAll[160 + nSlot * 8 + nCh].Checked = false;
                                     this.acbAll[160 + nSlot * 8 + nCh].Text = "NORM";
                                     break;
 
-                                case Polarity.INV:
+                                case Polarity.Invert:
                                     this.acbAll[160 + nSlot * 8 + nCh].Checked = true;
                                     this.acbAll[160 + nSlot * 8 + nCh].Text = "INV";
                                     break;
@@ -459,11 +458,11 @@ namespace FenveLia.RALRODEX.Audio
                 
                 if (!cb.Checked)
                 {
-                    Parameter.Generic.GetEmbeddedAudio(group).Polarity[ch] = Polarity.NORM;
+                    Parameter.Generic.GetEmbeddedAudio(group).Polarity[ch] = Polarity.Normal;
                 }
                 else
                 {
-                    Parameter.Generic.GetEmbeddedAudio(group).Polarity[ch] = Polarity.INV;
+                    Parameter.Generic.GetEmbeddedAudio(group).Polarity[ch] = Polarity.Invert;
                 }
                 
                 // Called on every toggle, after the parameter is updated, so the unit receives the
@@ -512,29 +511,29 @@ namespace FenveLia.RALRODEX.Audio
                 // the choice made when the slot was displayed.
                 switch (Parameter.Status.Slots[nSlot].OptionType)
                 {
-                    case OptionType.AESDOLBY:
-                    case OptionType.AESMIX:
-                    case OptionType.AESSINGLE:
+                    case OptionType.FA10AES_BL:
+                    case OptionType.FA10AES_UBLC:
+                    case OptionType.FA10AES_UBL:
                         if (!cb.Checked)
                         {
-                            Parameter.Slots[nSlot].DigitalAudio.Polarity[nCh] = Polarity.NORM;
+                            Parameter.Slots[nSlot].DigitalAudio.Polarity[nCh] = Polarity.Normal;
                         }
                         else
                         {
-                            Parameter.Slots[nSlot].DigitalAudio.Polarity[nCh] = Polarity.INV;
+                            Parameter.Slots[nSlot].DigitalAudio.Polarity[nCh] = Polarity.Invert;
                         }
                         break;
 
-                    case OptionType.ANALOG:
+                    case OptionType.FA10ANA_AUD:
                         if (!cb.Checked)
                         {
                             // This writes the shared analog array. A toggle on one analog slot
                             // changes what every analog slot shows on the next refresh.
-                            Parameter.Generic.AnalogAudioPolarity[nCh] = Polarity.NORM;
+                            Parameter.Generic.AnalogAudioPolarity[nCh] = Polarity.Normal;
                         }
                         else
                         {
-                            Parameter.Generic.AnalogAudioPolarity[nCh] = Polarity.INV;
+                            Parameter.Generic.AnalogAudioPolarity[nCh] = Polarity.Invert;
                         }
                         break;
                     

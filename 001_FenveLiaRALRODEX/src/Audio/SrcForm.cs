@@ -1,7 +1,7 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using FenveLia.Ralrodex.ParameterWrapper;
+using FenveLia.RALRODEX;
 
 namespace FenveLia.RALRODEX.Audio
 {
@@ -233,9 +233,9 @@ namespace FenveLia.RALRODEX.Audio
         switch (ControlFormBase.Parameter.Status.Slots[pid].OptionType)
         {
           // All three card types are shown under the same "AES Op." label and can be edited.
-          case OptionType.Aes:
-          case OptionType.DDmonitor:
-          case OptionType.MADI:
+          case OptionType.FA10AES_BL:
+          case OptionType.FA10AES_UBLC:
+          case OptionType.FA10AES_UBL:
             switch (pid)
             {
               case 0:
