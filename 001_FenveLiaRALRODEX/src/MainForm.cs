@@ -39,6 +39,10 @@ namespace FenveLia.RALRODEX
             AddScreen("Audio Test Signal", typeof(Audio.AudioTestSignalForm));
             AddScreen("Embedded Demux", typeof(Audio.EmbeddedDemuxForm));
             AddScreen("Embedded Mux", typeof(Audio.EmbeddedMuxForm));
+            AddScreen("Input Status", typeof(Audio.InputStatusForm));
+            AddScreen("Output Status", typeof(Audio.OutputStatusForm));
+            AddScreen("Audio Remap", typeof(Audio.AudioRemapForm));
+            AddScreen("Down Mix", typeof(Audio.DownMixForm));
             if (Settings.Default.UnitList != null)
             {
                 cmbUnits.Items.AddRange(Settings.Default.UnitList);
@@ -119,8 +123,28 @@ namespace FenveLia.RALRODEX
             {
                 screen = (ControlFormBase)Activator.CreateInstance(type);
                 screens[type] = screen;
+                AttachDetailForms(screen as Audio.InputStatusForm);
             }
             DisplaySubForm(screen);
+        }
+
+        /// <summary>
+        /// The input status screen opens a detail window for each FS and each option slot, which
+        /// its owner hands it.
+        /// </summary>
+        private static void AttachDetailForms(Audio.InputStatusForm inputStatus)
+        {
+            if (inputStatus != null)
+            {
+                for (var fs = 0; fs < 10; fs++)
+                {
+                    inputStatus.AttachEmbedForm(fs, new Audio.InputDetailStatusForm());
+                }
+                for (var slot = 0; slot < 4; slot++)
+                {
+                    inputStatus.AttachSlotForm(slot, new Audio.InputDetailStatusForm());
+                }
+            }
         }
 
         public override void RefreshValue()

@@ -76,6 +76,9 @@ static class UnitStandIn
         {
             Run(Channel(ch, "VideoLevel"), 1000, 1000, 1000);
             Run(Channel(ch, "WhiteClipYbr"), 1090, -75, 1110, 3000, -2000);
+            // Each FS takes its own sixteen embedded channels (source ch * 16 + i).
+            var embedded = (Field(typeof(PARAM), "Com") + 0x2060 + ch * Marshal.SizeOf(typeof(EMB_AUDIO)) + Field(typeof(EMB_AUDIO), "Mapping1")) / 2;
+            Run(embedded, Enumerable.Range(ch * 16, 16).ToArray());
             block[Channel(ch, "InputSelect")] = (short)ch;
             block[Channel(ch, "SystemFormat")] = (short)SystemFormat.Format1080I59;
         }

@@ -15,19 +15,7 @@ namespace FenveLia.RALRODEX.Tests
             this.unit = unit;
         }
 
-        static int ComWord(string field, int index = 0)
-        {
-            return Block.Word(typeof(CONTROL_COM), field, Block.Param("Com")) + index;
-        }
 
-        /// <summary>
-        /// A word of the embedded audio of FS ch.
-        /// </summary>
-        static int EmbedWord(int ch, string field, int index = 0)
-        {
-            var embedded = Block.Param("Com") + 0x2060 + ch * System.Runtime.InteropServices.Marshal.SizeOf(typeof(EMB_AUDIO));
-            return Block.Word(typeof(EMB_AUDIO), field, embedded) + index;
-        }
 
         /// <summary>
         /// A word of the digital audio of option slot (0 is A).
@@ -51,16 +39,16 @@ namespace FenveLia.RALRODEX.Tests
             {
                 // A channel fader stores its offset from the master.
                 UnitFixture.All(Find<AudioGainControl>(form, "agcMaster")).OfType<TrackBar>().Single().Value = 30;
-                unit.WaitWrite(ComWord("AnalogInputMasterGain"), 30);
+                unit.WaitWrite(Block.Com("AnalogInputMasterGain"), 30);
                 UnitFixture.All(Find<AudioGainControl>(form, "agcCh02")).OfType<TrackBar>().Single().Value = 50;
-                unit.WaitWrite(ComWord("AnalogInputGain", 1), 20);
+                unit.WaitWrite(Block.Com("AnalogInputGain", 1), 20);
 
                 // Declining the alert keeps the line level; confirming switches to the microphone.
                 var shown = UnitFixture.WhileModal(() => UnitFixture.Press(Find<RadioButton>(form, "rbMic")), f => false);
                 Assert.Contains(Messages.ChangeMicLevelAlert, shown);
                 Assert.False(ControlFormBase.Parameter.Generic.MicrophoneMode);
                 UnitFixture.WhileModal(() => UnitFixture.Press(Find<RadioButton>(form, "rbMic")), f => false, confirm: true);
-                unit.WaitWrite(ComWord("MicrophoneMode"), 1);
+                unit.WaitWrite(Block.Com("MicrophoneMode"), 1);
             }
             finally
             {
@@ -75,13 +63,13 @@ namespace FenveLia.RALRODEX.Tests
             try
             {
                 UnitFixture.Press(Find<CheckBox>(form, "cbFs04"));
-                unit.WaitWrite(EmbedWord(3, "Mute"), 1);
+                unit.WaitWrite(Block.Embed(3, "Mute"), 1);
                 UnitFixture.Press(Find<CheckBox>(form, "cbOptA"));
                 unit.WaitWrite(SlotAesWord(0, "Mute"), 1);
                 UnitFixture.Press(Find<CheckBox>(form, "cbAll"));
-                unit.WaitWrite(ComWord("MasterMute"), 1);
+                unit.WaitWrite(Block.Com("MasterMute"), 1);
 
-                unit.Play(EmbedWord(7, "Mute"), 1);
+                unit.Play(Block.Embed(7, "Mute"), 1);
                 var fs8 = Find<CheckBox>(form, "cbFs08");
                 UnitFixture.Pump(() => fs8.Checked);
             }
@@ -98,10 +86,10 @@ namespace FenveLia.RALRODEX.Tests
             try
             {
                 UnitFixture.Press(Find<CheckBox>(form, "cb0203"));
-                unit.WaitWrite(EmbedWord(1, "CHpolar1", 2), (int)Polarity.Invert);
+                unit.WaitWrite(Block.Embed(1, "CHpolar1", 2), (int)Polarity.Invert);
                 // Slot B holds the analog card: its boxes write the shared analog polarity.
                 UnitFixture.Press(Find<CheckBox>(form, "cbB2"));
-                unit.WaitWrite(ComWord("AnalogAudioPolarity", 1), (int)Polarity.Invert);
+                unit.WaitWrite(Block.Com("AnalogAudioPolarity", 1), (int)Polarity.Invert);
 
                 unit.Play(SlotAesWord(0, "CHpolar1", 4), (int)Polarity.Invert);
                 var a5 = Find<CheckBox>(form, "cbA5");
@@ -120,7 +108,7 @@ namespace FenveLia.RALRODEX.Tests
             try
             {
                 Find<ComboBox>(form, "cbFs0305").SelectedIndex = 2;
-                unit.WaitWrite(EmbedWord(2, "SRCPass1", 2), 2);
+                unit.WaitWrite(Block.Embed(2, "SRCPass1", 2), 2);
                 Find<ComboBox>(form, "cbOptA03").SelectedIndex = 1;
                 unit.WaitWrite(SlotAesWord(0, "SRCPass1", 1), 1);
             }
@@ -137,7 +125,7 @@ namespace FenveLia.RALRODEX.Tests
             try
             {
                 UnitFixture.Press(Find<RadioButton>(form, "rbFs061k"));
-                unit.WaitWrite(EmbedWord(5, "AudioTest"), (int)AudioTestSignal.Tone1kHz);
+                unit.WaitWrite(Block.Embed(5, "AudioTest"), (int)AudioTestSignal.Tone1kHz);
                 UnitFixture.Press(Find<RadioButton>(form, "rbOptA500"));
                 unit.WaitWrite(SlotAesWord(0, "AudioTest"), (int)AudioTestSignal.Tone500Hz);
                 UnitFixture.Press(Find<RadioButton>(form, "rbAll1k"));
@@ -156,7 +144,7 @@ namespace FenveLia.RALRODEX.Tests
             try
             {
                 Find<ComboBox>(form, "cbCh09ES").SelectedIndex = 1;
-                unit.WaitWrite(EmbedWord(8, "ECmodeSlct"), (int)AudioErrorCorrect.Normal);
+                unit.WaitWrite(Block.Embed(8, "ECmodeSlct"), (int)AudioErrorCorrect.Normal);
             }
             finally
             {
@@ -171,7 +159,7 @@ namespace FenveLia.RALRODEX.Tests
             try
             {
                 Find<ComboBox>(form, "cbCh10G2").SelectedIndex = 1;
-                unit.WaitWrite(EmbedWord(9, "ClockGroup1", 1), 1);
+                unit.WaitWrite(Block.Embed(9, "ClockGroup1", 1), 1);
             }
             finally
             {

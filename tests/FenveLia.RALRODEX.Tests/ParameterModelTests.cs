@@ -30,6 +30,19 @@ namespace FenveLia.RALRODEX.Tests
         }
 
         public static int Param(string field) { return Word(typeof(PARAM), field) * 2; }
+
+        public static int Com(string field, int index = 0)
+        {
+            return Word(typeof(CONTROL_COM), field, Param("Com")) + index;
+        }
+
+        /// <summary>
+        /// A word of the embedded audio of FS ch, at byte 0x2060 of CONTROL_COM.
+        /// </summary>
+        public static int Embed(int ch, string field, int index = 0)
+        {
+            return Word(typeof(EMB_AUDIO), field, Param("Com") + 0x2060 + ch * Marshal.SizeOf(typeof(EMB_AUDIO))) + index;
+        }
     }
 
     public class ParameterModelTests

@@ -17,10 +17,6 @@ namespace FenveLia.RALRODEX.Tests
             this.unit = unit;
         }
 
-        static int ComWord(string field, int index = 0)
-        {
-            return Block.Word(typeof(CONTROL_COM), field, Block.Param("Com")) + index;
-        }
 
         [Fact]
         public void OutputSelectRoutesSdiAndDoOutputs()
@@ -30,13 +26,13 @@ namespace FenveLia.RALRODEX.Tests
             {
                 var sdi3 = ((TableLayoutPanel)UnitFixture.Find(form, "tblCrossPoint")).GetControlFromPosition(1, 2);
                 UnitFixture.Click(sdi3, "7");
-                unit.WaitWrite(ComWord("SdiOutput", 2), 6);
+                unit.WaitWrite(Block.Com("SdiOutput", 2), 6);
                 // Slot D holds the DO card in the stand-in's table.
                 UnitFixture.Click(UnitFixture.Find(form, "outDB"), "4");
                 var slotD = Block.Param("Slot1") + 3 * System.Runtime.InteropServices.Marshal.SizeOf(typeof(CONTROL_SLOT));
                 unit.WaitWrite(Block.Word(typeof(CONTROL_SLOT), "DOOutputSourceB", slotD), 3);
 
-                unit.Play(ComWord("SdiOutput", 8), 1);
+                unit.Play(Block.Com("SdiOutput", 8), 1);
                 var sdi9 = (OutputSelector)((TableLayoutPanel)UnitFixture.Find(form, "tblCrossPoint")).GetControlFromPosition(1, 8);
                 UnitFixture.Pump(() => sdi9.SelectedIndex == 1);
             }
@@ -53,20 +49,20 @@ namespace FenveLia.RALRODEX.Tests
             try
             {
                 UnitFixture.Press((ButtonBase)UnitFixture.Find(form, "rbSwitchTake"));
-                unit.WaitWrite(ComWord("SwitchMode"), (int)SwitchMode.Take);
+                unit.WaitWrite(Block.Com("SwitchMode"), (int)SwitchMode.Take);
                 UnitFixture.Press((ButtonBase)UnitFixture.Find(form, "rbTimingQuick"));
-                unit.WaitWrite(ComWord("TimingSw"), (int)SwitchTiming.Quick);
+                unit.WaitWrite(Block.Com("TimingSw"), (int)SwitchTiming.Quick);
                 UnitFixture.Press((ButtonBase)UnitFixture.Find(form, "chkLock3"));
-                unit.WaitWrite(ComWord("SwitchMask"), 1 << 2);
+                unit.WaitWrite(Block.Com("SwitchMask"), 1 << 2);
                 UnitFixture.Press((ButtonBase)UnitFixture.Find(form, "chkLock3"));
-                unit.WaitWrite(ComWord("SwitchMask"), 0);
+                unit.WaitWrite(Block.Com("SwitchMask"), 0);
 
                 // In Take mode a new source waits for Take, then goes out with a take.
                 ((CleanSwitchControl)UnitFixture.Find(form, "selSource2")).TallyChannel = 4;
-                var takes = unit.Printout.Count(l => l.StartsWith("write " + ComWord("SwitchTake") + ":"));
+                var takes = unit.Printout.Count(l => l.StartsWith("write " + Block.Com("SwitchTake") + ":"));
                 UnitFixture.Press((ButtonBase)UnitFixture.Find(form, "btnTake"));
-                unit.WaitWrite(ComWord("CrossPointOut", 1), 4);
-                UnitFixture.Pump(() => unit.Printout.Count(l => l.StartsWith("write " + ComWord("SwitchTake") + ":")) > takes);
+                unit.WaitWrite(Block.Com("CrossPointOut", 1), 4);
+                UnitFixture.Pump(() => unit.Printout.Count(l => l.StartsWith("write " + Block.Com("SwitchTake") + ":")) > takes);
 
                 // Edit salvo memory 3 through the dialog the Edit button opens.
                 UnitFixture.Press((ButtonBase)UnitFixture.Find(form, "checkSalvo"));

@@ -75,7 +75,7 @@ namespace FenveLia.RALRODEX.Audio
 			{
 				// A DA card maps only four channels, from the shared analog mapping rather than
 				// the slot's own digital mapping.
-				if (Parameter.Status.Slots[slot].OptionType == OptionType.OptionSlotDa)
+				if (Parameter.Status.Slots[slot].OptionType == OptionType.FA10ANA_AUD)
 				{
 					//-----------------------------------
 					// DA
@@ -108,8 +108,8 @@ namespace FenveLia.RALRODEX.Audio
 
                 switch (type)
                 {
-                    case OptionType.OptionSlotAes4:
-                    case OptionType.OptionSlotAes4Rcv:
+                    case OptionType.FA10AES_BL:
+                    case OptionType.FA10AES_UBL:
 						arcOption[slot].Enabled = true;
 						SetStateGroupA(slot, true, true);
 						SetStateGroupB(slot, true, true);
@@ -117,13 +117,13 @@ namespace FenveLia.RALRODEX.Audio
 						
 					// On an 8-channel AES card, each half of four channels is shown as mapped only
 					// while it is in output mode; an input half is greyed out.
-					case OptionType.OptionSlotAes8:
+					case OptionType.FA10AES_UBLC:
 						arcOption[slot].Enabled = true;
 						SetStateGroupA(slot, Parameter.Slots[slot].DigitalAudio.IsOutputMode[0], true);
 						SetStateGroupB(slot, Parameter.Slots[slot].DigitalAudio.IsOutputMode[1], true);
 						break;
 						
-					case OptionType.OptionSlotDa:
+					case OptionType.FA10ANA_AUD:
 						arcOption[slot].Enabled = true;
 						SetStateGroupA(slot, true, true);
 						// A DA card has only four channels, so group B is hidden.
@@ -183,13 +183,13 @@ namespace FenveLia.RALRODEX.Audio
 			// DA. An empty slot opens nothing.
 			switch (Parameter.Status.Slots[slot].OptionType)
 			{
-				case OptionType.OptionSlotAes4:
-				case OptionType.OptionSlotAes8:
-				case OptionType.OptionSlotAes4Rcv:	
+				case OptionType.FA10AES_BL:
+				case OptionType.FA10AES_UBLC:
+				case OptionType.FA10AES_UBL:	
 					DisplayAssignForm(tcTarget, 8);
 					break;
 			
-				case OptionType.OptionSlotDa:
+				case OptionType.FA10ANA_AUD:
 					DisplayAssignForm(tcTarget, 4);
 					break;
 				
@@ -381,9 +381,9 @@ namespace FenveLia.RALRODEX.Audio
 			
 			switch (Parameter.Status.Slots[j].OptionType)
 			{
-				case OptionType.OptionSlotAes4:
-				case OptionType.OptionSlotAes8:
-				case OptionType.OptionSlotAes4Rcv:	
+				case OptionType.FA10AES_BL:
+				case OptionType.FA10AES_UBLC:
+				case OptionType.FA10AES_UBL:	
 					switch (j)
 					{
 						case 0 : strRet = "AES Op.A Ch." + (nNumber - 183 - (j)*30 + 1); break;
@@ -395,7 +395,7 @@ namespace FenveLia.RALRODEX.Audio
 					}
 					break;
 				
-				case OptionType.OptionSlotDa:
+				case OptionType.FA10ANA_AUD:
 					strRet = "Analog Op. Ch." + (nNumber - 183 - (j)*30 + 1);
 					break;
 				
@@ -443,7 +443,7 @@ namespace FenveLia.RALRODEX.Audio
 				
 				switch (Parameter.Status.Slots[i].OptionType)
 				{
-					case OptionType.OptionSlotAes8:
+					case OptionType.FA10AES_UBLC:
 						if ((j >= 0) && (j < 8))
 						{
 							// j / 4 picks the half: channels 0-3 use IsOutputMode[0] and 4-7 use
@@ -455,8 +455,8 @@ namespace FenveLia.RALRODEX.Audio
 							return false;
 						}
 						
-					case OptionType.OptionSlotAes4:
-					case OptionType.OptionSlotAes4Rcv:
+					case OptionType.FA10AES_BL:
+					case OptionType.FA10AES_UBL:
 						if ((j >= 0) && (j < 8))
 						{
 							return true;
@@ -466,7 +466,7 @@ namespace FenveLia.RALRODEX.Audio
 							return false;
 						}
 						
-					case OptionType.OptionSlotDa:
+					case OptionType.FA10ANA_AUD:
 						if ((j >= 0) && (j < 4))
 						{
 							return true;

@@ -2108,26 +2108,26 @@ namespace FenveLia.RALRODEX.Audio
 					//サラウンドレベル
 					if (this.acbSmix[i].DroppedDown == false) {
 						switch (Parameter.Generic.GetDownmixParameter(i).SurroundLevel) {
-						case DownmixSurroundLevel._3dB: this.acbSmix[i].SelectedIndex = 0; break;
-						case DownmixSurroundLevel._6dB: this.acbSmix[i].SelectedIndex = 1; break;
-						case DownmixSurroundLevel._9dB: this.acbSmix[i].SelectedIndex = 2; break;
-						case DownmixSurroundLevel.None: this.acbSmix[i].SelectedIndex = 3; break;
+						case DownmixSurroundLevel.Minus3dB: this.acbSmix[i].SelectedIndex = 0; break;
+						case DownmixSurroundLevel.Minus6dB: this.acbSmix[i].SelectedIndex = 1; break;
+						case DownmixSurroundLevel.Minus9dB: this.acbSmix[i].SelectedIndex = 2; break;
+						case DownmixSurroundLevel.NegativeInfinity: this.acbSmix[i].SelectedIndex = 3; break;
 						}
 					}
 
 					//センターマイクスレベル
 					if (this.acbCmix[i].DroppedDown == false) {
 						switch (Parameter.Generic.GetDownmixParameter(i).CenterLevel) {
-						case DownmixCenterLevel._3dB: this.acbCmix[i].SelectedIndex = 0; break;
-						case DownmixCenterLevel._4_5dB: this.acbCmix[i].SelectedIndex = 1; break;
-						case DownmixCenterLevel._6dB: this.acbCmix[i].SelectedIndex = 2; break;
+						case DownmixCenterLevel.Minus3dB: this.acbCmix[i].SelectedIndex = 0; break;
+						case DownmixCenterLevel.Minus4Dot5dB: this.acbCmix[i].SelectedIndex = 1; break;
+						case DownmixCenterLevel.Minus6dB: this.acbCmix[i].SelectedIndex = 2; break;
 						}
 					}
 
 					//マスターレベル
 					if (this.acbLevel[i].DroppedDown == false) {
 						switch (Parameter.Generic.GetDownmixParameter(i).MasterLevel) {
-						case DownmixMasterLevel._3dB: this.acbLevel[i].SelectedIndex = 0; break;
+						case DownmixMasterLevel.Minus3dB: this.acbLevel[i].SelectedIndex = 0; break;
 						case DownmixMasterLevel.Auto: this.acbLevel[i].SelectedIndex = 1; break;
 						}
 					}
@@ -2173,22 +2173,22 @@ namespace FenveLia.RALRODEX.Audio
 					break;
 				case "S":
 					switch (cb.SelectedIndex) {
-					case 0: Parameter.Generic.GetDownmixParameter(index).SurroundLevel = DownmixSurroundLevel._3dB; break;
-					case 1: Parameter.Generic.GetDownmixParameter(index).SurroundLevel = DownmixSurroundLevel._6dB; break;
-					case 2: Parameter.Generic.GetDownmixParameter(index).SurroundLevel = DownmixSurroundLevel._9dB; break;
-					case 3: Parameter.Generic.GetDownmixParameter(index).SurroundLevel = DownmixSurroundLevel.None; break;
+					case 0: Parameter.Generic.GetDownmixParameter(index).SurroundLevel = DownmixSurroundLevel.Minus3dB; break;
+					case 1: Parameter.Generic.GetDownmixParameter(index).SurroundLevel = DownmixSurroundLevel.Minus6dB; break;
+					case 2: Parameter.Generic.GetDownmixParameter(index).SurroundLevel = DownmixSurroundLevel.Minus9dB; break;
+					case 3: Parameter.Generic.GetDownmixParameter(index).SurroundLevel = DownmixSurroundLevel.NegativeInfinity; break;
 					}
 					break;
 				case "C":
 					switch (cb.SelectedIndex) {
-					case 0: Parameter.Generic.GetDownmixParameter(index).CenterLevel = DownmixCenterLevel._3dB; break;
-					case 1: Parameter.Generic.GetDownmixParameter(index).CenterLevel = DownmixCenterLevel._4_5dB; break;
-					case 2: Parameter.Generic.GetDownmixParameter(index).CenterLevel = DownmixCenterLevel._6dB; break;
+					case 0: Parameter.Generic.GetDownmixParameter(index).CenterLevel = DownmixCenterLevel.Minus3dB; break;
+					case 1: Parameter.Generic.GetDownmixParameter(index).CenterLevel = DownmixCenterLevel.Minus4Dot5dB; break;
+					case 2: Parameter.Generic.GetDownmixParameter(index).CenterLevel = DownmixCenterLevel.Minus6dB; break;
 					}
 					break;
 				case "L":
 					switch (cb.SelectedIndex) {
-					case 0: Parameter.Generic.GetDownmixParameter(index).MasterLevel = DownmixMasterLevel._3dB; break;
+					case 0: Parameter.Generic.GetDownmixParameter(index).MasterLevel = DownmixMasterLevel.Minus3dB; break;
 					case 1: Parameter.Generic.GetDownmixParameter(index).MasterLevel = DownmixMasterLevel.Auto; break;
 					}
 					break;

@@ -149,8 +149,8 @@ namespace FenveLia.RALRODEX.Audio
 					break;
 				case StatusKind.Analog:
 					statuses = Parameter.Status.AnalogAudio.Input;
-					// The title is fixed to slot D and VAUDIO, and Slots is not read here.
-					this.groupStatus.Text = "Option D (" + OptionType.VAUDIO.EnumToString() + ") Input Status";
+					// The title is fixed to slot D and FA10ANA_AUD, and Slots is not read here.
+					this.groupStatus.Text = "Option D (" + OptionType.FA10ANA_AUD.EnumToString() + ") Input Status";
 					this.lblSubStatus.Text = string.Empty;
 					subStatus = SubStatus.None;
 					break;
@@ -175,34 +175,34 @@ namespace FenveLia.RALRODEX.Audio
 		{
 			switch (status)
 			{
-				case AudioInputStatus.Unknown:
+				case AudioInputStatus.Loss:
 					this.lblStatus[channel].ForeColor = Color.Red;
 					this.lblStatus[channel].Text = "Loss";
 					break;
-				case AudioInputStatus.PcmUnlocked:
-				case AudioInputStatus.PcmLocked:
-				case AudioInputStatus.Synchronous:
-				case AudioInputStatus.Asynchronous:
-				case AudioInputStatus.OtherThanSpecified:
-				case AudioInputStatus.ChannelDetection:
+				case AudioInputStatus.Pcm:
+				case AudioInputStatus.Pcm48k:
+				case AudioInputStatus.AsyncPcm:
+				case AudioInputStatus.Pcm44k:
+				case AudioInputStatus.Pcm32k:
+				case AudioInputStatus.PcmOther:
 					this.lblStatus[channel].ForeColor = Color.White;
 					this.lblStatus[channel].Text = "PCM";
 					break;
-				case AudioInputStatus.AudioPresent:
+				case AudioInputStatus.Present:
 					this.lblStatus[channel].ForeColor = Color.White;
 					this.lblStatus[channel].Text = "Present";
 					break;
-				case AudioInputStatus.PcmSilenceUnlocked:
-				case AudioInputStatus.PcmSilenceLocked:
-				case AudioInputStatus.SynchronousSilence:
-				case AudioInputStatus.AsynchronousSilence:
-				case AudioInputStatus.OtherSilence:
-				case AudioInputStatus.ChannelDetectionSilence:
+				case AudioInputStatus.Silence:
+				case AudioInputStatus.Silence48k:
+				case AudioInputStatus.AsyncSilence:
+				case AudioInputStatus.Silence44k:
+				case AudioInputStatus.Silence32k:
+				case AudioInputStatus.SilenceOther:
 					this.lblStatus[channel].ForeColor = Color.White;
 					this.lblStatus[channel].Text = "PCM(Silence)";
 					break;
-				case AudioInputStatus.NoneAudioUnlocked:
-				case AudioInputStatus.NoneAudioLocked:
+				case AudioInputStatus.NonPcm:
+				case AudioInputStatus.AsyncNonPcm:
 					this.lblStatus[channel].ForeColor = Color.White;
 					this.lblStatus[channel].Text = "Non-PCM";
 					break;
@@ -210,7 +210,7 @@ namespace FenveLia.RALRODEX.Audio
 					this.lblStatus[channel].ForeColor = Color.Yellow;
 					this.lblStatus[channel].Text = "By-pass";
 					break;
-				case AudioInputStatus.ReEmbedding:
+				case AudioInputStatus.OutputSetting:
 					this.lblStatus[channel].ForeColor = Color.Yellow;
 					this.lblStatus[channel].Text = "Output Settings";
 					break;
@@ -236,28 +236,28 @@ namespace FenveLia.RALRODEX.Audio
 		}
 
 		/// <summary>
-		/// Statuses this switch does not list, such as Unknown, Bypass and ReEmbedding, give "---".
+		/// Statuses this switch does not list, such as Loss, Bypass and OutputSetting, give "---".
 		/// </summary>
 		private static string ExtractSynchronusStatus(AudioInputStatus status)
 		{
 			switch (status)
 			{
-				case AudioInputStatus.PcmUnlocked:
-				case AudioInputStatus.PcmLocked:
-				case AudioInputStatus.Asynchronous:
-				case AudioInputStatus.OtherThanSpecified:
-				case AudioInputStatus.ChannelDetection:
-				case AudioInputStatus.PcmSilenceUnlocked:
-				case AudioInputStatus.PcmSilenceLocked:
-				case AudioInputStatus.AsynchronousSilence:
-				case AudioInputStatus.OtherSilence:
-				case AudioInputStatus.ChannelDetectionSilence:
-				case AudioInputStatus.NoneAudioUnlocked:
-				case AudioInputStatus.AudioPresent:
+				case AudioInputStatus.Pcm:
+				case AudioInputStatus.Pcm48k:
+				case AudioInputStatus.Pcm44k:
+				case AudioInputStatus.Pcm32k:
+				case AudioInputStatus.PcmOther:
+				case AudioInputStatus.Silence:
+				case AudioInputStatus.Silence48k:
+				case AudioInputStatus.Silence44k:
+				case AudioInputStatus.Silence32k:
+				case AudioInputStatus.SilenceOther:
+				case AudioInputStatus.NonPcm:
+				case AudioInputStatus.Present:
 					return "Synchronous";
-				case AudioInputStatus.Synchronous:
-				case AudioInputStatus.SynchronousSilence:
-				case AudioInputStatus.NoneAudioLocked:
+				case AudioInputStatus.AsyncPcm:
+				case AudioInputStatus.AsyncSilence:
+				case AudioInputStatus.AsyncNonPcm:
 					return "Asynchronous";
 				default:
 					return "---";
@@ -265,27 +265,27 @@ namespace FenveLia.RALRODEX.Audio
 		}
 
 		/// <summary>
-		/// NoneAudioLocked, Unknown, Bypass and ReEmbedding are not listed here and give "---".
+		/// AsyncNonPcm, Loss, Bypass and OutputSetting are not listed here and give "---".
 		/// </summary>
 		private static string ExtractSamplingStatus(AudioInputStatus status)
 		{
 			switch (status)
 			{
-				case AudioInputStatus.PcmUnlocked:
-				case AudioInputStatus.PcmLocked:
-				case AudioInputStatus.PcmSilenceUnlocked:
-				case AudioInputStatus.PcmSilenceLocked:
-				case AudioInputStatus.NoneAudioUnlocked:
-				case AudioInputStatus.AudioPresent:
+				case AudioInputStatus.Pcm:
+				case AudioInputStatus.Pcm48k:
+				case AudioInputStatus.Silence:
+				case AudioInputStatus.Silence48k:
+				case AudioInputStatus.NonPcm:
+				case AudioInputStatus.Present:
 					return "48kHz";
-				case AudioInputStatus.Asynchronous:
-				case AudioInputStatus.AsynchronousSilence:
+				case AudioInputStatus.Pcm44k:
+				case AudioInputStatus.Silence44k:
 					return "44.1kHz";
-				case AudioInputStatus.OtherThanSpecified:
-				case AudioInputStatus.OtherSilence:
+				case AudioInputStatus.Pcm32k:
+				case AudioInputStatus.Silence32k:
 					return "32kHz";
-				case AudioInputStatus.ChannelDetection:
-				case AudioInputStatus.ChannelDetectionSilence:
+				case AudioInputStatus.PcmOther:
+				case AudioInputStatus.SilenceOther:
 					return "Other";
 				default:
 					return "---";

@@ -2617,17 +2617,17 @@ namespace FenveLia.RALRODEX.Audio
 				labelOption[slot].Text = option.EnumToString();
 				switch (option)
 				{
-					case OptionType.OPT2007ADi2:
-					case OptionType.OPT2007SDIi2o2:
-					case OptionType.OPT2007HDi2:
+					case OptionType.FA10AES_BL:
+					case OptionType.FA10AES_UBL:
+					case OptionType.FA10AES_UBLC:
 						btnOptionDetail[slot].Enabled = true;
 						status = Parameter.Status.DigitalAudio[slot].Input;
-						// The kind is offset from Opt1 by the slot index, so slot 0 maps to Opt1
-						// and slot 3 to Opt1 + 3.
-						form.Status = (InputDetailStatusForm.StatusKind)((int)InputDetailStatusForm.StatusKind.Opt1 + slot);
+						// The kind is offset from DigitalA by the slot index, so slot 0 maps to
+						// DigitalA and slot 3 to DigitalA + 3.
+						form.Status = (InputDetailStatusForm.StatusKind)((int)InputDetailStatusForm.StatusKind.DigitalA + slot);
 						break;
 
-					case OptionType.HPAnalogInput:
+					case OptionType.FA10ANA_AUD:
 						btnOptionDetail[slot].Enabled = true;
 						status = Parameter.Status.AnalogAudio.Input;
 						form.Status = InputDetailStatusForm.StatusKind.Analog;
@@ -2637,9 +2637,9 @@ namespace FenveLia.RALRODEX.Audio
 						btnOptionDetail[slot].Enabled = false;
 						break;
 				}
-				// The overlay appears only for NoOption. Other unlisted option types disable the
+				// The overlay appears only for None. Other unlisted option types disable the
 				// Detail button but leave the pair rows visible.
-				lblNotInstalled[slot].Visible = option == OptionType.NoOption;
+				lblNotInstalled[slot].Visible = option == OptionType.None;
 				int pair;
 				// One row is filled per two status entries, so an odd last entry is ignored. A
 				// status of 4 entries fills rows 0 and 1, and the next loop sets rows 2 and 3 to
@@ -2664,50 +2664,50 @@ namespace FenveLia.RALRODEX.Audio
 		{
 			switch (status1)
 			{
-				// Mute, tone and every level setting are all reported as "PCM".
-				case AudioInputStatus.Mute:
-				case AudioInputStatus.Tone:
-				case AudioInputStatus.SDILvl14:
-				case AudioInputStatus.SDILvl16:
-				case AudioInputStatus.SDILvl18:
-				case AudioInputStatus.SDILvl20:
-				case AudioInputStatus.HDLvl14:
-				case AudioInputStatus.HDLvl16:
-				case AudioInputStatus.HDLvl18:
-				case AudioInputStatus.HDLvl20:
-				case AudioInputStatus.AudioPcm:
-				case AudioInputStatus.AESPcm:
+				// Every PCM and silence state, synchronous or async, is reported as "PCM".
+				case AudioInputStatus.Silence:
+				case AudioInputStatus.AsyncSilence:
+				case AudioInputStatus.Pcm48k:
+				case AudioInputStatus.Pcm44k:
+				case AudioInputStatus.Pcm32k:
+				case AudioInputStatus.PcmOther:
+				case AudioInputStatus.Silence48k:
+				case AudioInputStatus.Silence44k:
+				case AudioInputStatus.Silence32k:
+				case AudioInputStatus.SilenceOther:
+				case AudioInputStatus.Pcm:
+				case AudioInputStatus.AsyncPcm:
 					label.Text = "PCM";
 					label.ForeColor = Color.White;
 					break;
 
-				case AudioInputStatus.EmbedAudioPresent:
+				case AudioInputStatus.Present:
 					label.Text = "Present";
 					label.ForeColor = Color.White;
 					break;
 
-				case AudioInputStatus.AudioNonPcm:
-				case AudioInputStatus.AESNonPcm:
+				case AudioInputStatus.NonPcm:
+				case AudioInputStatus.AsyncNonPcm:
 					label.Text = "Non-PCM";
 					label.ForeColor = Color.White;
 					break;
 
 				// By-pass is the only normal state shown in yellow.
-				case AudioInputStatus.AESBypass:
+				case AudioInputStatus.Bypass:
 					label.Text = "By-pass";
 					label.ForeColor = Color.Yellow;
 					break;
 
-				case AudioInputStatus.NoSignalSetting:
+				case AudioInputStatus.OutputSetting:
 					label.Text = "Output Setting";
 					label.ForeColor = Color.White;
 					break;
 
-				case AudioInputStatus.NoSignal:
+				case AudioInputStatus.Loss:
 					// The first channel reports no signal, but the pair still shows "Present" when
 					// the second channel sees embedded audio. Only when both fail is it shown as a
 					// red "Loss".
-					if (status2 != AudioInputStatus.EmbedAudioPresent)
+					if (status2 != AudioInputStatus.Present)
 					{
 						label.Text = "Loss";
 						label.ForeColor = Color.Red;

@@ -1174,27 +1174,27 @@ namespace FenveLia.RALRODEX.Audio {
 			System.Windows.Forms.Label label = lblStatus[channel];
 
 			switch(status) {
-				case AudioOutputStatus.Blanking:
+				case AudioOutputStatus.Blank:
 					label.ForeColor = System.Drawing.Color.Red;
 					label.Text = "Blank";
 					break;
 
-				case AudioOutputStatus.ThroughSdi:
-				case AudioOutputStatus.ThroughAnalog:
-				case AudioOutputStatus.ThroughMadi:
-				case AudioOutputStatus.ThroughAes42:
+				case AudioOutputStatus.Pcm:
+				case AudioOutputStatus.Silence:
+				case AudioOutputStatus.NonPcm:
+				case AudioOutputStatus.Present:
 					// 赤以外
 					label.ForeColor = System.Drawing.Color.White;
 					label.Text = status.EnumToString();
 					break;
 
-				case AudioOutputStatus.SrcSwitch:
+				case AudioOutputStatus.Bypass:
 					// 黄色
 					label.ForeColor = System.Drawing.Color.Yellow;
 					label.Text = SrcBypass;
 					break;
 
-				case AudioOutputStatus.MasterOption:
+				case AudioOutputStatus.InputSetting:
 					label.ForeColor = System.Drawing.Color.Yellow;
 					label.Text = "Input Settings";
 					break;
@@ -1246,9 +1246,9 @@ namespace FenveLia.RALRODEX.Audio {
 				// Only these three option types report SRC state, and only for channels 0 to 7.
 				// Every other cell keeps "---".
 				switch(status.Slots[slot].OptionType) {
-					case OptionType.X3GSDIFA13:
-					case OptionType.X3GSDIFA23:
-					case OptionType.X3GSDIFA412:
+					case OptionType.FA10AES_BL:
+					case OptionType.FA10AES_UBL:
+					case OptionType.FA10AES_UBLC:
 						if(channel < 8) {
 							if(status.IsOptionAudioProcessedSrc(slot)[channel]) {
 								optionSrcState[slot, channel] = SrcProcessed;
@@ -1298,10 +1298,10 @@ namespace FenveLia.RALRODEX.Audio {
 						lblSrcState[ch].Text = embedSrcState[index, ch];
 					}
 
-					// In remap mode the assignment is the global embedded channel, for example FS
+					// In Pass mode the assignment is the global embedded channel, for example FS
 					// 3 channel 0 gives 2 × 16 + 0 = 32. remapAncillary then keeps the mapping
 					// loop below from overwriting it.
-					if(Parameter.Channels[index].HorizontalAncillary == AncillaryOperattion.Remap) {
+					if(Parameter.Channels[index].HorizontalAncillary == AncillaryOperattion.Pass) {
 						for(int ch = 0; ch < 16; ch++) {
 							DisplayMapping(ch, index * 16 + ch);
 						}
@@ -1337,7 +1337,7 @@ namespace FenveLia.RALRODEX.Audio {
 					break;
 				case StatusKind.Analog:
 					outputStatus = ControlFormBase.Parameter.Status.AnalogAudio.Output;
-					groupStatus.Text = "Option D (" + OptionType.X3GSDIFAA.EnumToString() + ") Output Status";
+					groupStatus.Text = "Option D (" + OptionType.FA10ANA_AUD.EnumToString() + ") Output Status";
 					mappingSrc = ControlFormBase.Parameter.Generic.AnalogAudioMapping;
 					break;
 			}

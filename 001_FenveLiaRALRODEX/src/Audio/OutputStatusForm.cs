@@ -57,7 +57,7 @@ namespace FenveLia.RALRODEX.Audio
         {
             for (int i = 0; i < arcFs.Length; i++)
             {
-                if (Parameter.Channels[i].HorizontalAncillary != AncillaryOperattion.Thru)
+                if (Parameter.Channels[i].HorizontalAncillary != AncillaryOperattion.Pass)
                 {
                     ArrayParameter<int> mp = Parameter.Generic.GetEmbeddedAudio(i).Mapping;
 
@@ -71,7 +71,7 @@ namespace FenveLia.RALRODEX.Audio
                 {
                     for (int j = 0; j < 16; j++)
                     {
-                        // In Thru the channel's own inputs pass straight through, so output j
+                        // In Pass the channel's own inputs pass straight through, so output j
                         // shows source i*16+j. For example, FS 3 (i=2), output 5 (j=4) shows
                         // source 36.
                         arcFs[i].alblSignals[j].Text = AudioRemapForm.AudioSrcNumberToString(i * 16 + j).TrimEnd('*');
@@ -82,7 +82,7 @@ namespace FenveLia.RALRODEX.Audio
             for (int i = 0; i < arcOption.Length; i++)
             {
                 //アナログが搭載されていたらアナログで
-                if (Parameter.Status.Slots[i].OptionType == OptionType.AnalogAudio)
+                if (Parameter.Status.Slots[i].OptionType == OptionType.FA10ANA_AUD)
                 {
                     // Every slot holding an analog card shows this single shared 4-entry mapping,
                     // whichever slot it is in.
@@ -122,12 +122,12 @@ namespace FenveLia.RALRODEX.Audio
                 switch (opt)
                 {
                     //入出力混在
-                    case OptionType.MtrxDigitalAudio:
+                    case OptionType.FA10AES_BL:
                         arcOption[i].Enabled = true;
                         chCount = 8;
                         break;
                     
-                    case OptionType.DigitalAudio:
+                    case OptionType.FA10AES_UBLC:
                         arcOption[i].Enabled = true;
                         chCount = 8;
 
@@ -172,18 +172,18 @@ namespace FenveLia.RALRODEX.Audio
 
                         break;
 
-                    case OptionType.AES_Input:
+                    case OptionType.FA10AES_UBL:
                         arcOption[i].Enabled = true;
                         chCount = 8;
                         break;
 
-                    case OptionType.AnalogAudio:
+                    case OptionType.FA10ANA_AUD:
                         arcOption[i].Enabled = true;
                         chCount = 4;
                         break;
 
                     //名前が入っていなかったら非表示に
-                    case OptionType.NoOption:
+                    case OptionType.None:
                         arcOption[i].Enabled = false;
                         break;
                     
@@ -235,13 +235,13 @@ namespace FenveLia.RALRODEX.Audio
                 //アナログ音声だったらAnalogで
                 switch (Parameter.Status.Slots[idx].OptionType)
                 {
-                    case OptionType.AnalogAudio:
+                    case OptionType.FA10ANA_AUD:
                         sk = OutputDetailStatusForm.StatusKind.Analog;
                         break;
 
-                    case OptionType.DigitalAudio:
-                    case OptionType.AES_Input:
-                    case OptionType.MtrxDigitalAudio:
+                    case OptionType.FA10AES_UBLC:
+                    case OptionType.FA10AES_UBL:
+                    case OptionType.FA10AES_BL:
                         // The detail kinds for slots A-D follow the ten channel kinds, so slot
                         // index 0-3 becomes kind 10-13. For example, slot C (idx 2) gives kind 12
                         // and uses detail[12].

@@ -1,75 +1,46 @@
-using System;
-using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
-using FenveLia.RALRODEX.UIControls;
 
 namespace FenveLia.RALRODEX.Windows
 {
     /// <summary>
-    /// サルボメモリー編集画面: the name of one salvo memory and the input of each of the ten
-    /// outputs it takes. Save writes them to SystemParameterWrapper.SalvoData and sends them.
+    /// サルボメモリー編集画面: the name of one salvo memory and the FS that each of the ten
+    /// outputs takes. Save writes them to SystemParameterWrapper.SalvoData and sends them.
     /// </summary>
-    public class SalvoEditForm : ControlFormBase
+    public class SalvoEditForm : EditDialog
     {
-        private readonly Label labelMemory = new Label();
-        private readonly TextBox textName = new TextBox();
+        private readonly Label labelMemory = new Label { AutoSize = true };
+        private readonly TextBox textName = new TextBox { Width = 160 };
         private readonly ComboBox[] crossPoints = new ComboBox[10];
         private int memory;
 
         public SalvoEditForm()
+            : base("Salvo Edit")
         {
-            IsDialogMode = true;
-            Name = "SalvoEditForm";
-            Text = "Salvo Edit";
-            Font = new Font(Font, FontStyle.Bold);
-            AutoSize = true;
-            AutoSizeMode = AutoSizeMode.GrowAndShrink;
-
-            var table = new TableLayoutPanel
-            {
-                AutoSize = true,
-                AutoSizeMode = AutoSizeMode.GrowAndShrink,
-                ColumnCount = 2,
-                Location = new Point(12, 12),
-            };
-            labelMemory.AutoSize = true;
-            table.Controls.Add(labelMemory, 0, 0);
-            table.SetColumnSpan(labelMemory, 2);
-            table.Controls.Add(new Label { Text = "Name", AutoSize = true, Anchor = AnchorStyles.Left }, 0, 1);
+            AddRow("Memory", labelMemory);
             // The unit keeps sixteen bytes, the last one a terminator.
             textName.MaxLength = 15;
-            textName.Width = 160;
-            table.Controls.Add(textName, 1, 1);
+            AddRow("Name", textName);
+            var inputs = Enumerable.Range(1, 10).Select(input => "FS " + input).ToArray();
             for (var output = 0; output < crossPoints.Length; output++)
             {
-                table.Controls.Add(new Label { Text = "OUT " + (output + 1), AutoSize = true, Anchor = AnchorStyles.Left }, 0, output + 2);
-                crossPoints[output] = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 100 };
-                for (var input = 0; input < 10; input++)
-                {
-                    crossPoints[output].Items.Add("FS " + (input + 1));
-                }
-                table.Controls.Add(crossPoints[output], 1, output + 2);
+                crossPoints[output] = AddChoice("OUT " + (output + 1), inputs);
             }
-            var buttons = new FlowLayoutPanel { AutoSize = true, Anchor = AnchorStyles.Right };
-            buttons.Controls.Add(DialogButton("Save", SaveButtonClick));
-            buttons.Controls.Add(DialogButton("Cancel", (sender, e) => Close()));
-            table.Controls.Add(buttons, 0, crossPoints.Length + 2);
-            table.SetColumnSpan(buttons, 2);
-            Controls.Add(table);
+        }
+
+        protected override string SavedMessage
+        {
+            get { return Messages.SaveSalvoModifySucceeded; }
         }
 
         /// <summary>
         /// Edits salvo memory salvoIndex (0-based, shown as memory salvoIndex + 1).
         /// </summary>
-        /// <remarks>
-        /// The memory is read once here, not on each refresh, so that the refresh timer does not
-        /// undo the operator's edits.
-        /// </remarks>
         public DialogResult ShowDialog(IWin32Window owner, int salvoIndex)
         {
             memory = salvoIndex;
             var salvo = Parameter.System.SalvoData[memory];
-            labelMemory.Text = "Memory " + (memory + 1);
+            labelMemory.Text = (memory + 1).ToString(Program.InvariantCulture);
             textName.Text = salvo.Name;
             for (var output = 0; output < crossPoints.Length; output++)
             {
@@ -78,7 +49,7 @@ namespace FenveLia.RALRODEX.Windows
             return ShowDialog(owner);
         }
 
-        private void SaveButtonClick(object sender, EventArgs e)
+        protected override void WriteValues()
         {
             var salvo = Parameter.System.SalvoData[memory];
             salvo.Name = textName.Text;
@@ -86,18 +57,6 @@ namespace FenveLia.RALRODEX.Windows
             {
                 salvo.CrossPoint[output] = crossPoints[output].SelectedIndex;
             }
-            if (SendCommand())
-            {
-                MessageBox.Show(this, Messages.SaveSalvoModifySucceeded, Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                DialogResult = DialogResult.OK;
-            }
-        }
-
-        private static Button DialogButton(string text, EventHandler click)
-        {
-            var button = new CustomButton { Text = text, Size = new Size(75, 23) };
-            button.Click += click;
-            return button;
         }
     }
 }
