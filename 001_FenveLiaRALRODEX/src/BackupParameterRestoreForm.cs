@@ -826,10 +826,10 @@ namespace FenveLia.RALRODEX {
                     // 補正モード
                     case "CorrectionMode":
                         if (this.ApplyParameter) {
-                            // The exact text "Blanced" is mapped to CorrectionMode.Balance. Every
+                            // The exact text "Blanced" is mapped to CorrectionMode.Balanced. Every
                             // other value must be an enum member name or a number.
                             if (strValue == "Blanced") {
-                                Parameter.Channels[int.Parse(astrKeys[2])].CorrectionMode = CorrectionMode.Balance;
+                                Parameter.Channels[int.Parse(astrKeys[2])].CorrectionMode = CorrectionMode.Balanced;
                             }
                             else {
                                 Parameter.Channels[int.Parse(astrKeys[2])].CorrectionMode = (CorrectionMode)Enum.Parse(typeof(CorrectionMode), strValue);
@@ -1043,7 +1043,7 @@ namespace FenveLia.RALRODEX {
 
                             // LineMinimum(fs:1080psf/50/59Hz)復元時
                             if (Parameter.IsSupported4KFS && "LineMinimum".Equals(strValue))
-                                lCh.SyncMode = SyncMode.Progressive;
+                                lCh.SyncMode = SyncMode.AvdlMinimum;
                             else
                                 lCh.SyncMode = this.ParseEnum<SyncMode>(strValue);
                         }
@@ -1168,13 +1168,13 @@ namespace FenveLia.RALRODEX {
 
                             switch (astrKeys[2]) {
                                 case "VI":
-                                    lCh.GetLevelParameter(LevelAncillaryKind.VI, l625).DetectLine = int.Parse(strValue);
+                                    lCh.GetLevelParameter(LevelAncillaryKind.VideoIndex, l625).DetectLine = int.Parse(strValue);
                                     break;
                                 case "WSS":
-                                    lCh.GetLevelParameter(LevelAncillaryKind.WSS, l625).DetectLine = int.Parse(strValue);
+                                    lCh.GetLevelParameter(LevelAncillaryKind.WideScreenSignaling, l625).DetectLine = int.Parse(strValue);
                                     break;
                                 case "VITC":
-                                    lCh.GetLevelParameter(LevelAncillaryKind.VITC, l625).DetectLine = int.Parse(strValue);
+                                    lCh.GetLevelParameter(LevelAncillaryKind.Vitc, l625).DetectLine = int.Parse(strValue);
                                     break;
                             }
                         }
@@ -1221,8 +1221,8 @@ namespace FenveLia.RALRODEX {
                         if (this.ApplyParameter) {
                             // Layout is Channel.EmbedEnable.<kind>.<format>.<ch>.
                             var lCh = Parameter.Channels[int.Parse(astrKeys[4])];
-                            var lKind = PacketAncillaryKind.Caption608;
-                            var lLKind = LevelAncillaryKind.EAV;
+                            var lKind = PacketAncillaryKind.SdCaption;
+                            var lLKind = LevelAncillaryKind.CloseedCaption;
                             // Also the index into the packet parameter's Embeded array.
                             var lFormat = 0; // 0:525/60, 1:625/50, 2:HD
                             var lIsLevelParam = true;
@@ -1232,31 +1232,31 @@ namespace FenveLia.RALRODEX {
                             switch (astrKeys[2]) {
                                 case "CEA608":
                                     lIsLevelParam = false;
-                                    lKind = PacketAncillaryKind.Caption608;
+                                    lKind = PacketAncillaryKind.SdCaption;
                                     break;
                                 case "CaptionSD":
                                     lIsLevelParam = false;
                                     break;
                                 case "CaptionHD":
                                     lIsLevelParam = false;
-                                    lKind = PacketAncillaryKind.CaptionHD;
+                                    lKind = PacketAncillaryKind.HdCaption;
                                     break;
                                 case "AFD":
                                     lIsLevelParam = false;
-                                    lKind = PacketAncillaryKind.AFD;
+                                    lKind = PacketAncillaryKind.ActiveFormatDescription;
                                     break;
                                 case "VI":
-                                    lLKind = LevelAncillaryKind.VI;
+                                    lLKind = LevelAncillaryKind.VideoIndex;
                                     break;
                                 case "WSS":
-                                    lLKind = LevelAncillaryKind.WSS;
+                                    lLKind = LevelAncillaryKind.WideScreenSignaling;
                                     break;
                                 case "VITC":
-                                    lLKind = LevelAncillaryKind.VITC;
+                                    lLKind = LevelAncillaryKind.Vitc;
                                     break;
                                 case "ATC":
                                     lIsLevelParam = false;
-                                    lKind = PacketAncillaryKind.ATC;
+                                    lKind = PacketAncillaryKind.Atc;
                                     break;
                             }
 
@@ -1298,7 +1298,7 @@ namespace FenveLia.RALRODEX {
                             // kinds use EAV, and any format other than "625/50" selects the
                             // non-625 table.
                             var wCh = Parameter.Channels[int.Parse(astrKeys[4])];
-                            var wStream1 = LevelAncillaryKind.EAV;
+                            var wStream1 = LevelAncillaryKind.CloseedCaption;
                             var wOption2 = 0;
                             var bIsParam = true;
 
@@ -1306,13 +1306,13 @@ namespace FenveLia.RALRODEX {
                                 case "CEA608":
                                     break;
                                 case "VI":
-                                    wStream1 = LevelAncillaryKind.VI;
+                                    wStream1 = LevelAncillaryKind.VideoIndex;
                                     break;
                                 case "WSS":
-                                    wStream1 = LevelAncillaryKind.WSS;
+                                    wStream1 = LevelAncillaryKind.WideScreenSignaling;
                                     break;
                                 case "VITC":
-                                    wStream1 = LevelAncillaryKind.VITC;
+                                    wStream1 = LevelAncillaryKind.Vitc;
                                     break;
                             }
 
@@ -1889,12 +1889,12 @@ namespace FenveLia.RALRODEX {
                     // Values are applied only when ApplyParameter is on and the installed option
                     // is one of the AES types. Otherwise the row is accepted, left unchanged, and
                     // still sent.
-                    result = result && this.ApplyParameter && ((optionType == OptionType.Aes_4_In) || (optionType == OptionType.Aes_4_Out) || (optionType == OptionType.Aes_4_Inout));
+                    result = result && this.ApplyParameter && ((optionType == OptionType.FA10AES_BL) || (optionType == OptionType.FA10AES_UBLC) || (optionType == OptionType.FA10AES_UBL));
 
                     switch (keys[2]) {
                         case "IsOutput1":
                             // Output mode only applies to an in/out AES option.
-                            if (result && (optionType == OptionType.Aes_4_Inout)) {
+                            if (result && (optionType == OptionType.FA10AES_UBL)) {
                                 tmpParam.IsOutputMode[0] = bool.Parse(value);
                             }
 
@@ -1902,7 +1902,7 @@ namespace FenveLia.RALRODEX {
                             break;
 
                         case "IsOutput2":
-                            if (result && (optionType == OptionType.Aes_4_Inout)) {
+                            if (result && (optionType == OptionType.FA10AES_UBL)) {
                                 tmpParam.IsOutputMode[1] = bool.Parse(value);
                             }
 
@@ -2026,7 +2026,7 @@ namespace FenveLia.RALRODEX {
                 var slotNo = int.Parse(keys[3]);
 
                 var result = slotNo == 3;
-                result = result && Parameter.Status.Slots[3].OptionType == OptionType.Brdg;
+                result = result && Parameter.Status.Slots[3].OptionType == OptionType.FA10ANA_AUD;
                 result = result && this.ApplyParameter;
 
                 GenericParameterWrapper lGeneric = Parameter.Generic;
@@ -2243,7 +2243,7 @@ namespace FenveLia.RALRODEX {
             try {
                 var wKey2 = keys[2];        // キー本体
                 var wSlotNo = int.Parse(keys[3]);
-                var bResult = Parameter.Status.Slots[wSlotNo].OptionType == OptionType.Gpio;
+                var bResult = Parameter.Status.Slots[wSlotNo].OptionType == OptionType.FA10GPI;
                 bResult = bResult && this.ApplyParameter;
                 var tmpParam = Parameter.Slots[wSlotNo].Gpi;
 
@@ -2331,7 +2331,7 @@ namespace FenveLia.RALRODEX {
             try {
                 var wKey2 = keys[2];
                 var wSlotNo = Utility.AToI(keys[3]);
-                var bResult = Parameter.Status.Slots[wSlotNo].OptionType == OptionType.Do;
+                var bResult = Parameter.Status.Slots[wSlotNo].OptionType == OptionType.FA10DO;
                 bResult = bResult && this.ApplyParameter;
                 var tmpParam = Parameter.Slots[wSlotNo];
 

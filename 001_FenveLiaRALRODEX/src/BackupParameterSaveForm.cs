@@ -10,8 +10,6 @@ namespace FenveLia.RALRODEX
     using System.ComponentModel;
     using FenveLia.RALRODEX.Misc;
     using FenveLia.RALRODEX.Audio;
-    using FenveLia.RALRODEX.Status;
-    using FenveLia.RALRODEX.IO.DAO;
 
     #endregion
 
@@ -218,8 +216,8 @@ namespace FenveLia.RALRODEX
                     // no blank line.
                     switch (Type)
                     {
-                        case OptionType.NH:
-                        case OptionType.NotInstalled:
+                        case OptionType.Unknown:
+                        case OptionType.None:
                             {
                                 continue;
                             }
@@ -237,7 +235,7 @@ namespace FenveLia.RALRODEX
                     {
                         // Balanced and unbalanced slots share the AES output. Only the direction
                         // flags differ.
-                        case OptionType.SDI_BALANCED:
+                        case OptionType.FA10AES_BL:
                             {
                                 BackupParameterSaveForm.Csv(sw, "Slot.FPGA1 Version." + slot, Status.Fpga1Version);
                                 BackupParameterSaveForm.Csv(sw, "Slot.FPGA2 Version." + slot, Status.Fpga2Version);
@@ -245,29 +243,29 @@ namespace FenveLia.RALRODEX
                                 this.OutputBalancedDigitalAudio(slot, sw);
                                 break;
                             }
-                        case OptionType.SDI_UNBALANCED:
-                        case OptionType.SDI_CABLE:
+                        case OptionType.FA10AES_UBL:
+                        case OptionType.FA10AES_UBLC:
                             {
                                 // Cable slots skip the IsOutput lines. Otherwise they write the
                                 // same AES block as unbalanced slots.
-                                var withCable = Type == OptionType.SDI_CABLE;
+                                var withCable = Type == OptionType.FA10AES_UBLC;
                                 BackupParameterSaveForm.Csv(sw, "Slot.FPGA1 Version." + slot, Status.Fpga1Version);
                                 BackupParameterSaveForm.Csv(sw, "Slot.FPGA2 Version." + slot, Status.Fpga2Version);
 
                                 this.OutputUnbalancedDigitalAudio(slot, sw, withCable);
                                 break;
                             }
-                        case OptionType.ANALOG_AUDIO:
+                        case OptionType.FA10ANA_AUD:
                             {
                                 BackupParameterSaveForm.OutputAnalogAudio(slot, sw);
                                 break;
                             }
-                        case OptionType.GPI_GPO:
+                        case OptionType.FA10GPI:
                             {
                                 this.OutputGpi(slot, sw);
                                 break;
                             }
-                        case OptionType.DISTRIBUTE_OUTPUT:
+                        case OptionType.FA10DO:
                             {
                                 this.OutputDistributeOutput(slot, sw);
                                 break;
@@ -504,7 +502,7 @@ namespace FenveLia.RALRODEX
             // so the key can be absent from a file.
             for (int slot = 0; slot < 4; ++slot)
             {
-                if (ControlFormBase.Parameter.Status.Slots[slot].OptionType == OptionType.GPI_GPO)
+                if (ControlFormBase.Parameter.Status.Slots[slot].OptionType == OptionType.FA10GPI)
                 {
                     hasGpi = true;
                     break;
@@ -766,7 +764,7 @@ namespace FenveLia.RALRODEX
             {
                 // On 4K-capable units, LineMinimum is written as this literal text. All other
                 // cases write the enum value directly.
-                if (ControlFormBase.Parameter.IsSupported4KFS && channels[i].SyncMode == SyncMode.LineMinimum)
+                if (ControlFormBase.Parameter.IsSupported4KFS && channels[i].SyncMode == SyncMode.AvdlMinimum)
                 {
                     BackupParameterSaveForm.OutputLine(writer, "Channel.SyncronusMode." + i, "LineMinimum");
                 }
@@ -825,17 +823,17 @@ namespace FenveLia.RALRODEX
 
             for (int i = 0; i < 10; ++i)
             {
-                BackupParameterSaveForm.Csv(writer, "Channel.DetectLine.VI.525/60." + i, channels[i].GetLevelParameter(LevelAncillaryKind.Vi, false).DetectLine);
+                BackupParameterSaveForm.Csv(writer, "Channel.DetectLine.VI.525/60." + i, channels[i].GetLevelParameter(LevelAncillaryKind.VideoIndex, false).DetectLine);
             }
 
             for (int i = 0; i < 10; ++i)
             {
-                BackupParameterSaveForm.Csv(writer, "Channel.DetectLine.VI.625/50." + i, channels[i].GetLevelParameter(LevelAncillaryKind.Vi, true).DetectLine);
+                BackupParameterSaveForm.Csv(writer, "Channel.DetectLine.VI.625/50." + i, channels[i].GetLevelParameter(LevelAncillaryKind.VideoIndex, true).DetectLine);
             }
 
             for (int i = 0; i < 10; ++i)
             {
-                BackupParameterSaveForm.Csv(writer, "Channel.DetectLine.WSS.625/50." + i, channels[i].GetLevelParameter(LevelAncillaryKind.Wss, true).DetectLine);
+                BackupParameterSaveForm.Csv(writer, "Channel.DetectLine.WSS.625/50." + i, channels[i].GetLevelParameter(LevelAncillaryKind.WideScreenSignaling, true).DetectLine);
             }
 
             for (int i = 0; i < 10; ++i)
@@ -869,64 +867,64 @@ namespace FenveLia.RALRODEX
 
             for (int i = 0; i < 10; ++i)
             {
-                BackupParameterSaveForm.Csv(writer, "Channel.EmbedEnable.CEA608.525/60." + i, channels[i].GetLevelParameter(LevelAncillaryKind.Cea608, false).Embeded);
+                BackupParameterSaveForm.Csv(writer, "Channel.EmbedEnable.CEA608.525/60." + i, channels[i].GetLevelParameter(LevelAncillaryKind.CloseedCaption, false).Embeded);
             }
 
             for (int i = 0; i < 10; ++i)
             {
                 // Judging by the key names, Embeded index 0 is 525/60, 1 is 625/50 and 2 is HD.
                 // CaptionSD writes only index 0 and CaptionHD only index 2.
-                BackupParameterSaveForm.Csv(writer, "Channel.EmbedEnable.CaptionSD.525/60." + i, channels[i].GetPacketParameter(PacketAncillaryKind.CaptionSD).Embeded[0]);
+                BackupParameterSaveForm.Csv(writer, "Channel.EmbedEnable.CaptionSD.525/60." + i, channels[i].GetPacketParameter(PacketAncillaryKind.SdCaption).Embeded[0]);
             }
 
             for (int i = 0; i < 10; ++i)
             {
-                BackupParameterSaveForm.Csv(writer, "Channel.EmbedEnable.CaptionHD.HD." + i, channels[i].GetPacketParameter(PacketAncillaryKind.CaptionHD).Embeded[2]);
+                BackupParameterSaveForm.Csv(writer, "Channel.EmbedEnable.CaptionHD.HD." + i, channels[i].GetPacketParameter(PacketAncillaryKind.HdCaption).Embeded[2]);
             }
 
             for (int i = 0; i < 10; ++i)
             {
-                BackupParameterSaveForm.Csv(writer, "Channel.EmbedEnable.AFD.525/60." + i, channels[i].GetPacketParameter(PacketAncillaryKind.Afd).Embeded[0]);
+                BackupParameterSaveForm.Csv(writer, "Channel.EmbedEnable.AFD.525/60." + i, channels[i].GetPacketParameter(PacketAncillaryKind.ActiveFormatDescription).Embeded[0]);
             }
 
             for (int i = 0; i < 10; ++i)
             {
-                BackupParameterSaveForm.Csv(writer, "Channel.EmbedEnable.AFD.625/50." + i, channels[i].GetPacketParameter(PacketAncillaryKind.Afd).Embeded[1]);
+                BackupParameterSaveForm.Csv(writer, "Channel.EmbedEnable.AFD.625/50." + i, channels[i].GetPacketParameter(PacketAncillaryKind.ActiveFormatDescription).Embeded[1]);
             }
 
             for (int i = 0; i < 10; ++i)
             {
-                BackupParameterSaveForm.Csv(writer, "Channel.EmbedEnable.AFD.HD." + i, channels[i].GetPacketParameter(PacketAncillaryKind.Afd).Embeded[2]);
+                BackupParameterSaveForm.Csv(writer, "Channel.EmbedEnable.AFD.HD." + i, channels[i].GetPacketParameter(PacketAncillaryKind.ActiveFormatDescription).Embeded[2]);
             }
 
             for (int i = 0; i < 10; ++i)
             {
-                BackupParameterSaveForm.Csv(writer, "Channel.EmbedEnable.VI.525/60." + i, channels[i].GetLevelParameter(LevelAncillaryKind.Vi, false).Embeded);
+                BackupParameterSaveForm.Csv(writer, "Channel.EmbedEnable.VI.525/60." + i, channels[i].GetLevelParameter(LevelAncillaryKind.VideoIndex, false).Embeded);
             }
 
             for (int i = 0; i < 10; ++i)
             {
-                BackupParameterSaveForm.Csv(writer, "Channel.EmbedLine.VI.525/60." + i, channels[i].GetLevelParameter(LevelAncillaryKind.Vi, false).EmbedLine);
+                BackupParameterSaveForm.Csv(writer, "Channel.EmbedLine.VI.525/60." + i, channels[i].GetLevelParameter(LevelAncillaryKind.VideoIndex, false).EmbedLine);
             }
 
             for (int i = 0; i < 10; ++i)
             {
-                BackupParameterSaveForm.Csv(writer, "Channel.EmbedEnable.VI.625/50." + i, channels[i].GetLevelParameter(LevelAncillaryKind.Vi, true).Embeded);
+                BackupParameterSaveForm.Csv(writer, "Channel.EmbedEnable.VI.625/50." + i, channels[i].GetLevelParameter(LevelAncillaryKind.VideoIndex, true).Embeded);
             }
 
             for (int i = 0; i < 10; ++i)
             {
-                BackupParameterSaveForm.Csv(writer, "Channel.EmbedLine.VI.625/50." + i, channels[i].GetLevelParameter(LevelAncillaryKind.Vi, true).EmbedLine);
+                BackupParameterSaveForm.Csv(writer, "Channel.EmbedLine.VI.625/50." + i, channels[i].GetLevelParameter(LevelAncillaryKind.VideoIndex, true).EmbedLine);
             }
 
             for (int i = 0; i < 10; ++i)
             {
-                BackupParameterSaveForm.Csv(writer, "Channel.EmbedEnable.WSS.625/50." + i, channels[i].GetLevelParameter(LevelAncillaryKind.Wss, true).Embeded);
+                BackupParameterSaveForm.Csv(writer, "Channel.EmbedEnable.WSS.625/50." + i, channels[i].GetLevelParameter(LevelAncillaryKind.WideScreenSignaling, true).Embeded);
             }
 
             for (int i = 0; i < 10; ++i)
             {
-                BackupParameterSaveForm.Csv(writer, "Channel.EmbedLine.WSS.625/50." + i, channels[i].GetLevelParameter(LevelAncillaryKind.Wss, true).EmbedLine);
+                BackupParameterSaveForm.Csv(writer, "Channel.EmbedLine.WSS.625/50." + i, channels[i].GetLevelParameter(LevelAncillaryKind.WideScreenSignaling, true).EmbedLine);
             }
 
             for (int i = 0; i < 10; ++i)
@@ -1373,7 +1371,7 @@ namespace FenveLia.RALRODEX
         {
             // The method checks the slot type itself, so it writes nothing when called fenvelia slot
             // that is not GPI_GPO.
-            if (ControlFormBase.Parameter.Status.Slots[slot].OptionType != OptionType.GPI_GPO)
+            if (ControlFormBase.Parameter.Status.Slots[slot].OptionType != OptionType.FA10GPI)
             {
                 return;
             }

@@ -11,7 +11,6 @@ using System.Windows.Forms;
 using FenveLia.RALRODEX.Misc;
 using FenveLia.RALRODEX.Misc.Gpi;
 using FenveLia.RALRODEX.Properties;
-using FenveLia.RemoteControl;
 
 namespace FenveLia.RALRODEX
 {
@@ -1138,7 +1137,7 @@ namespace FenveLia.RALRODEX
 
             this.hasPs = Parameter.Status.IsInstalledRps;
             // Only the option in slot index 3 decides hasAnalog.
-            this.hasAnalog = Parameter.Status.Slots[3].OptionType == OptionType.XpntAnalog;
+            this.hasAnalog = Parameter.Status.Slots[3].OptionType == OptionType.FA10ANA_AUD;
             // Only the other slots can count. The slot being edited never sets its own hasAes
             // entry, even when it holds a sync or SDI option.
             for (int i = 0; i < 4; i++)
@@ -1149,9 +1148,9 @@ namespace FenveLia.RALRODEX
                 {
                     switch (Parameter.Status.Slots[i].OptionType)
                     {
-                        case OptionType.XpntSyncA:
-                        case OptionType.XpntSyncB:
-                        case OptionType.XpntSdi:
+                        case OptionType.FA10AES_BL:
+                        case OptionType.FA10AES_UBL:
+                        case OptionType.FA10AES_UBLC:
                             has = true;
                             break;
                     }
@@ -1471,7 +1470,7 @@ namespace FenveLia.RALRODEX
                     // Name" again if the condition holds.
                     name = Utility.DataBase.InputLevel2[4 + iPort]
                         .Field<string>("Name").TrimStart(' ', '*');
-                    if (Parameter.Channels[iPort].SyncMode != SyncMode.Internal) name = "* " + name;
+                    if (Parameter.Channels[iPort].SyncMode != SyncMode.Frame) name = "* " + name;
                     Utility.DataBase.InputLevel2[4 + iPort]
                         .SetField<string>("Name", name);
 

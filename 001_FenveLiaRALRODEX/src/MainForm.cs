@@ -14,6 +14,8 @@ namespace FenveLia.RALRODEX
     public partial class MainForm : ControlFormBase
     {
         private readonly Dictionary<Type, ControlFormBase> screens = new Dictionary<Type, ControlFormBase>();
+        private const string CsvFilter = "CSV files (*.csv)|*.csv";
+        private readonly Button buttonGpi;
 
         public MainForm()
         {
@@ -43,6 +45,9 @@ namespace FenveLia.RALRODEX
             AddScreen("Output Status", typeof(Audio.OutputStatusForm));
             AddScreen("Audio Remap", typeof(Audio.AudioRemapForm));
             AddScreen("Down Mix", typeof(Audio.DownMixForm));
+            AddButton("Save Parameters", SaveParametersClick);
+            AddButton("Restore Parameters", RestoreParametersClick);
+            buttonGpi = AddButton("GPI Settings", GpiSettingsClick);
             if (Settings.Default.UnitList != null)
             {
                 cmbUnits.Items.AddRange(Settings.Default.UnitList);
@@ -102,14 +107,90 @@ namespace FenveLia.RALRODEX
 
         private void AddScreen(string caption, Type screen)
         {
+            AddButton(caption, OpenScreen).Tag = screen;
+        }
+
+        private Button AddButton(string caption, EventHandler click)
+        {
             var button = new UIControls.CustomButton
             {
                 Text = caption,
-                Tag = screen,
                 Size = new System.Drawing.Size(124, 28),
             };
-            button.Click += OpenScreen;
+            button.Click += click;
             pnlScreens.Controls.Add(button);
+            return button;
+        }
+
+        /// <summary>
+        /// Writes the unit's parameters to a CSV file the operator names.
+        /// </summary>
+        private void SaveParametersClick(object sender, EventArgs e)
+        {
+            using (var dialog = new SaveFileDialog { Filter = CsvFilter, DefaultExt = "csv" })
+            {
+                if (dialog.ShowDialog(this) == DialogResult.OK)
+                {
+                    using (var save = new BackupParameterSaveForm { SaveFilePath = dialog.FileName })
+                    {
+                        save.ShowDialog(this);
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Restores the parameters, SNMP settings and event names from a saved CSV file. The
+        /// network settings are left as they are, since changing them would cut this link.
+        /// </summary>
+        private void RestoreParametersClick(object sender, EventArgs e)
+        {
+            using (var dialog = new OpenFileDialog { Filter = CsvFilter })
+            {
+                if (dialog.ShowDialog(this) == DialogResult.OK &&
+                    MessageBox.Show(this, Messages.ParameterRestoreAlert, Text, MessageBoxButtons.OKCancel, MessageBoxIcon.Warning) == DialogResult.OK)
+                {
+                    using (var restore = new BackupParameterRestoreForm
+                    {
+                        RestoreFilePath = dialog.FileName,
+                        ApplyParameter = true,
+                        ApplySnmp = true,
+                        ApplyEventName = true,
+                    })
+                    {
+                        restore.ShowDialog(this);
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Edits the GPI functions of the first slot that holds the GPI card; the button is
+        /// enabled only while one does.
+        /// </summary>
+        private void GpiSettingsClick(object sender, EventArgs e)
+        {
+            var slot = GpiSlot();
+            if (slot >= 0)
+            {
+                using (var gpi = new GpiSetting(slot))
+                {
+                    gpi.ShowDialog(this);
+                }
+            }
+        }
+
+        private static int GpiSlot()
+        {
+            var slots = Parameter.Status.Slots;
+            for (var slot = 0; slot < slots.Count; slot++)
+            {
+                if (slots[slot].OptionType == OptionType.FA10GPI)
+                {
+                    return slot;
+                }
+            }
+            return -1;
         }
 
         /// <summary>
@@ -149,6 +230,7 @@ namespace FenveLia.RALRODEX
 
         public override void RefreshValue()
         {
+            buttonGpi.Enabled = RemoteControler.ConnectPermission && GpiSlot() >= 0;
             if (RemoteControler.ConnectPermission)
             {
                 lblState.Text = string.Format("Connected: {0}, version {1}",

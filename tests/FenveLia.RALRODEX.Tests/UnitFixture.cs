@@ -157,6 +157,17 @@ namespace FenveLia.RALRODEX.Tests
             return form.Controls.Find(name, true)[0];
         }
 
+        /// <summary>
+        /// Picks an item of a drop-down list as the operator does, which commits the choice.
+        /// </summary>
+        public static void Choose(ComboBox combo, int index)
+        {
+            combo.SelectedIndex = index;
+            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(combo, new object[] { EventArgs.Empty });
+            Application.DoEvents();
+        }
+
         public static IEnumerable<Control> All(Control root)
         {
             foreach (Control child in root.Controls)

@@ -109,7 +109,7 @@ namespace FenveLia.RALRODEX.Audio
                 switch (type)
                 {
                     case OptionType.FA10AES_BL:
-                    case OptionType.FA10AES_UBL:
+                    case OptionType.FA10AES_UBLC:
 						arcOption[slot].Enabled = true;
 						SetStateGroupA(slot, true, true);
 						SetStateGroupB(slot, true, true);
@@ -117,7 +117,7 @@ namespace FenveLia.RALRODEX.Audio
 						
 					// On an 8-channel AES card, each half of four channels is shown as mapped only
 					// while it is in output mode; an input half is greyed out.
-					case OptionType.FA10AES_UBLC:
+					case OptionType.FA10AES_UBL:
 						arcOption[slot].Enabled = true;
 						SetStateGroupA(slot, Parameter.Slots[slot].DigitalAudio.IsOutputMode[0], true);
 						SetStateGroupB(slot, Parameter.Slots[slot].DigitalAudio.IsOutputMode[1], true);
@@ -443,7 +443,7 @@ namespace FenveLia.RALRODEX.Audio
 				
 				switch (Parameter.Status.Slots[i].OptionType)
 				{
-					case OptionType.FA10AES_UBLC:
+					case OptionType.FA10AES_UBL:
 						if ((j >= 0) && (j < 8))
 						{
 							// j / 4 picks the half: channels 0-3 use IsOutputMode[0] and 4-7 use
@@ -456,7 +456,7 @@ namespace FenveLia.RALRODEX.Audio
 						}
 						
 					case OptionType.FA10AES_BL:
-					case OptionType.FA10AES_UBL:
+					case OptionType.FA10AES_UBLC:
 						if ((j >= 0) && (j < 8))
 						{
 							return true;

@@ -127,7 +127,7 @@ namespace FenveLia.RALRODEX.Audio
                         chCount = 8;
                         break;
                     
-                    case OptionType.FA10AES_UBLC:
+                    case OptionType.FA10AES_UBL:
                         arcOption[i].Enabled = true;
                         chCount = 8;
 
@@ -172,7 +172,7 @@ namespace FenveLia.RALRODEX.Audio
 
                         break;
 
-                    case OptionType.FA10AES_UBL:
+                    case OptionType.FA10AES_UBLC:
                         arcOption[i].Enabled = true;
                         chCount = 8;
                         break;

@@ -1,5 +1,9 @@
+using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.Linq;
+using System.Windows.Forms;
+using FenveLia.RALRODEX.Misc.Gpi;
 
 namespace FenveLia.RALRODEX.Misc
 {
@@ -8,6 +12,75 @@ namespace FenveLia.RALRODEX.Misc
     /// </summary>
     internal static partial class Utility
     {
+        /// <summary>
+        /// The analog line levels in dBu, indexed by the value the unit stores.
+        /// </summary>
+        public static readonly int[] LineLevelTable = { -10, 0, 4, 8 };
+
+        /// <summary>
+        /// The analog microphone levels in dBu, indexed by the value the unit stores.
+        /// </summary>
+        public static readonly int[] MicrophoneLevelTable = { -55, -50, -45, -40, -35, -30 };
+
+        private static readonly Lazy<GpiDataSet> dataBase = new Lazy<GpiDataSet>(GpiDataSet.Load);
+
+        /// <summary>
+        /// The GPI functions that ship with the program, read once.
+        /// </summary>
+        public static GpiDataSet DataBase
+        {
+            get { return dataBase.Value; }
+        }
+
+        public static IEnumerable<InputLevel1Row> GpiInputLevel1
+        {
+            get { return DataBase.InputLevel1; }
+        }
+
+        public static IEnumerable<InputLevel2Row> GpiInputLevel2
+        {
+            get { return DataBase.InputLevel2; }
+        }
+
+        public static IEnumerable<OutputLevel1Row> GpiOutputLevel1
+        {
+            get { return DataBase.OutputLevel1; }
+        }
+
+        public static IEnumerable<OutputLevel2Row> GpiOutputLevel2
+        {
+            get { return DataBase.OutputLevel2; }
+        }
+
+        public static void ShowMessage(string message)
+        {
+            MessageBox.Show(message, Application.ProductName, MessageBoxButtons.OK);
+        }
+
+        /// <summary>
+        /// The member named by text (or given as its number); an unknown name throws.
+        /// </summary>
+        public static T StringToEnum<T>(string text) where T : struct
+        {
+            return (T)Enum.Parse(typeof(T), text.Trim(), true);
+        }
+
+        /// <summary>
+        /// Like C's atoi: the number that the text starts with, after blanks and a sign; 0 when
+        /// it starts with none.
+        /// </summary>
+        public static int AToI(string text)
+        {
+            var rest = (text ?? "").TrimStart();
+            var sign = rest.StartsWith("-") ? -1 : 1;
+            if (rest.StartsWith("-") || rest.StartsWith("+"))
+            {
+                rest = rest.Substring(1);
+            }
+            var digits = new string(rest.TakeWhile(char.IsDigit).ToArray());
+            return digits.Length == 0 ? 0 : sign * int.Parse(digits, CultureInfo.InvariantCulture);
+        }
+
         /// <summary>
         /// Common ancillary packets by DID and SDID (SMPTE ST 291 register). A packet of type 1
         /// (DID 80h and above) has no SDID, and is listed with SDID 0.
