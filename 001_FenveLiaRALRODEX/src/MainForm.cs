@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Linq;
 using System.Net;
 using System.Windows.Forms;
@@ -16,6 +17,7 @@ namespace FenveLia.RALRODEX
         private readonly Dictionary<Type, ControlFormBase> screens = new Dictionary<Type, ControlFormBase>();
         private const string CsvFilter = "CSV files (*.csv)|*.csv";
         private readonly Button buttonGpi;
+        private readonly Binder.VideoFormatBinder[] inputFormats = new Binder.VideoFormatBinder[10];
 
         public MainForm()
         {
@@ -45,9 +47,18 @@ namespace FenveLia.RALRODEX
             AddScreen("Output Status", typeof(Audio.OutputStatusForm));
             AddScreen("Audio Remap", typeof(Audio.AudioRemapForm));
             AddScreen("Down Mix", typeof(Audio.DownMixForm));
+            AddScreen("Frame Delay", typeof(Video.FrameDelayForm));
+            AddScreen("Input Select", typeof(Video.InputSelectForm));
+            AddScreen("Gamma Correction", typeof(Video.GammaCorrectionForm));
+            AddScreen("Ancillary Embedder", typeof(Video.AncillaryEmbedderForm));
+            AddScreen("Monaural Output", typeof(Audio.MonauralOutputForm));
             AddButton("Save Parameters", SaveParametersClick);
             AddButton("Restore Parameters", RestoreParametersClick);
             buttonGpi = AddButton("GPI Settings", GpiSettingsClick);
+            for (var fs = 0; fs < inputFormats.Length; fs++)
+            {
+                AddInputFormat(fs);
+            }
             if (Settings.Default.UnitList != null)
             {
                 cmbUnits.Items.AddRange(Settings.Default.UnitList);
@@ -108,6 +119,24 @@ namespace FenveLia.RALRODEX
         private void AddScreen(string caption, Type screen)
         {
             AddButton(caption, OpenScreen).Tag = screen;
+        }
+
+        /// <summary>
+        /// A label that shows the input format of FS fs, in the text and colour its binder gives.
+        /// </summary>
+        private void AddInputFormat(int fs)
+        {
+            var binder = new Binder.VideoFormatBinder();
+            var label = new Label { AutoSize = false, Size = new System.Drawing.Size(100, 16) };
+            PropertyChangedEventHandler show = (sender, e) =>
+            {
+                label.Text = "FS " + (fs + 1) + ": " + binder.Text;
+                label.ForeColor = binder.ForeColor;
+            };
+            binder.PropertyChanged += show;
+            show(binder, null);
+            inputFormats[fs] = binder;
+            pnlFormats.Controls.Add(label);
         }
 
         private Button AddButton(string caption, EventHandler click)
@@ -233,6 +262,10 @@ namespace FenveLia.RALRODEX
             buttonGpi.Enabled = RemoteControler.ConnectPermission && GpiSlot() >= 0;
             if (RemoteControler.ConnectPermission)
             {
+                for (var fs = 0; fs < inputFormats.Length; fs++)
+                {
+                    inputFormats[fs].Format = Parameter.Status.InputFormat[fs];
+                }
                 lblState.Text = string.Format("Connected: {0}, version {1}",
                     Parameter.System.UnitName, Parameter.System.SoftVersion);
             }

@@ -83,7 +83,7 @@ namespace FenveLia.RALRODEX.Audio
             switch (optionType)
             {
                 // Only the first two channels get a toggle. Slots 3 and 4 show dashes.
-                case OptionType.Dolby_AES:
+                case OptionType.FA10ANA_AUD:
                     labelNone1.Visible = false;
                     labelNone2.Visible = false;
                     labelNone3.Visible = true;
@@ -93,9 +93,9 @@ namespace FenveLia.RALRODEX.Audio
                     checkMono3.Visible = false;
                     checkMono4.Visible = false;
                     break;
-                case OptionType.Dolby_E_AES3:
-                case OptionType.Dolby_E_MADI:
-                case OptionType.Dolby_E_SDI:
+                case OptionType.FA10AES_BL:
+                case OptionType.FA10AES_UBL:
+                case OptionType.FA10AES_UBLC:
                     labelNone1.Visible = false;
                     labelNone2.Visible = false;
                     labelNone3.Visible = false;

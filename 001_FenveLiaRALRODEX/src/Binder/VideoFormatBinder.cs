@@ -32,13 +32,12 @@ namespace FenveLia.RALRODEX.Binder {
         public Color ForeColor {
             get {
                 switch(Format) {
-                case VideoFormat.NoIn:
-                case VideoFormat.Mismtch:
-                case VideoFormat.Lsi_Bit_Err:
-                case VideoFormat.Dec_Bit_Err:
-                case VideoFormat.Init_Err:
+                case VideoFormat.NoSignal:
+                case VideoFormat.Invalid:
+                case VideoFormat.Unknown:
                     return Color.Red;
-                case VideoFormat.SD_DETECT:
+                case VideoFormat.Format525I60:
+                case VideoFormat.Format625I50:
                     return Color.Yellow;
                 // Any format not listed above shows white.
                 default:
