@@ -41,22 +41,33 @@ namespace FenveLia.RALRODEX
                 TextAlign = ContentAlignment.MiddleCenter,
                 BackColor = Properties.Settings.Default.ButtonNormalBackgroundColor,
             };
-            table.Controls.Add(caption, 0, 0);
-            table.SetColumnSpan(caption, 2);
             controls = new T[count];
             for (var i = 0; i < count; i++)
             {
+                controls[i] = new T();
+            }
+            // Rows that would fill more than half the screen's height go on in a second column.
+            var rows = count;
+            if (count > 5 && controls[0].Height * count > Screen.PrimaryScreen.WorkingArea.Height / 2)
+            {
+                rows = (count + 1) / 2;
+                table.ColumnCount = 4;
+            }
+            table.Controls.Add(caption, 0, 0);
+            table.SetColumnSpan(caption, table.ColumnCount);
+            for (var i = 0; i < count; i++)
+            {
+                var column = i / rows * 2;
                 if (rowTitle != null)
                 {
-                    table.Controls.Add(new Label { Text = rowTitle(i), AutoSize = true, Anchor = AnchorStyles.Left }, 0, i + 1);
+                    table.Controls.Add(new Label { Text = rowTitle(i), AutoSize = true, Anchor = AnchorStyles.Left }, column, i % rows + 1);
                 }
-                controls[i] = new T();
-                table.Controls.Add(controls[i], 1, i + 1);
+                table.Controls.Add(controls[i], column + 1, i % rows + 1);
             }
             var close = new CustomButton { Text = "Close", Size = new Size(75, 23), Anchor = AnchorStyles.None };
             close.Click += (sender, e) => Hide();
-            table.Controls.Add(close, 0, count + 1);
-            table.SetColumnSpan(close, 2);
+            table.Controls.Add(close, 0, rows + 1);
+            table.SetColumnSpan(close, table.ColumnCount);
             Controls.Add(table);
         }
 

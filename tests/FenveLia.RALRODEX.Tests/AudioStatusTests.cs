@@ -84,15 +84,23 @@ namespace FenveLia.RALRODEX.Tests
             var form = unit.Open<AudioRemapForm>();
             try
             {
+                // Ch 1 holds a source outside the list: its row shows empty and is not written.
+                var first = Block.Embed(2, "Mapping1", 0);
+                unit.Play(first, 400);
+                UnitFixture.Pump(() => ControlFormBase.Parameter.Generic.GetEmbeddedAudio(2).Mapping[0] == 400);
+                var shown = 0;
                 UnitFixture.WhileModal(() => UnitFixture.Click(UnitFixture.Find(form, "rcFs03"), "Assign"), dialog =>
                 {
                     var assign = dialog as AudioRemapAssignForm;
                     if (assign == null) return false;
+                    shown = UnitFixture.All(assign).OfType<ComboBox>().First().SelectedIndex;
                     UnitFixture.All(assign).OfType<ComboBox>().ElementAt(1).SelectedIndex = 161;
                     UnitFixture.Click(assign, "Save");
                     return true;
                 });
                 unit.WaitWrite(Block.Embed(2, "Mapping1", 1), 161);
+                Assert.Equal(-1, shown);
+                Assert.DoesNotContain(unit.Printout, l => l.StartsWith("write " + first + ": 400 ->"));
                 var fs3 = (AudioRemapControlFS)UnitFixture.Find(form, "rcFs03");
                 UnitFixture.Pump(() => fs3.alblSignals[1].Text == "500Hz Tone");
                 Assert.False(UnitFixture.Find(form, "rcOptionC").Enabled);
@@ -113,6 +121,10 @@ namespace FenveLia.RALRODEX.Tests
                 ((ComboBox)UnitFixture.Find(form, "cbM06")).SelectedIndex = 2;
                 unit.WaitWrite(Block.Word(typeof(DMIX_COEF), "DmixAlloc", mix), (int)DownmixMode.Monaural);
 
+                // Lf holds a source outside the list: its row shows empty and is not written.
+                var left = Block.Word(typeof(DMIX_COEF), "LeftLvl", mix);
+                unit.Play(left, 20);
+                UnitFixture.Pump(() => ControlFormBase.Parameter.Generic.GetDownmixParameter(5).Left == 20);
                 UnitFixture.WhileModal(() => UnitFixture.Press((ButtonBase)UnitFixture.Find(form, "btnAssign06")), dialog =>
                 {
                     var assign = dialog as DownMixAssignForm;
@@ -123,6 +135,7 @@ namespace FenveLia.RALRODEX.Tests
                     return true;
                 });
                 unit.WaitWrite(Block.Word(typeof(DMIX_COEF), "CenterLvl", mix), 16);
+                Assert.DoesNotContain(unit.Printout, l => l.StartsWith("write " + left + ": 20 ->"));
             }
             finally
             {

@@ -73,8 +73,11 @@ namespace FenveLia.RALRODEX.Tests
             var path = Path.GetTempFileName();
             try
             {
-                File.WriteAllText(path, "\"an unclosed quote,1\n");
-                Assert.Contains(Messages.InvalidCsvFile, Restore(path));
+                File.WriteAllText(path, "UnitName,Unit\n\"an unclosed quote,1\n");
+                // The message names the line that cannot be read.
+                var shown = Restore(path);
+                Assert.Contains(string.Format(Messages.InvalidCsvFile, 2), shown);
+                Assert.Contains("line 2", shown);
             }
             finally
             {

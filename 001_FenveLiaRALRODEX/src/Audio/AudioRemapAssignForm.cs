@@ -63,7 +63,11 @@ namespace FenveLia.RALRODEX.Audio
             var mapping = Mapping();
             for (var ch = 0; ch < sources.Length; ch++)
             {
-                mapping[ch] = sources[ch].SelectedIndex;
+                // A row with no selection (its stored value is outside the list) stays as it is.
+                if (sources[ch].SelectedIndex != -1)
+                {
+                    mapping[ch] = sources[ch].SelectedIndex;
+                }
             }
         }
     }

@@ -32,11 +32,12 @@ namespace FenveLia.RALRODEX.Audio
         protected override void WriteValues()
         {
             var parameter = Parameter.Generic.GetDownmixParameter(channel);
-            parameter.Left = inputs[0].SelectedIndex;
-            parameter.Right = inputs[1].SelectedIndex;
-            parameter.Center = inputs[2].SelectedIndex;
-            parameter.LeftSurround = inputs[3].SelectedIndex;
-            parameter.RightSurround = inputs[4].SelectedIndex;
+            // A row with no selection (its stored value is outside the list) stays as it is.
+            if (inputs[0].SelectedIndex != -1) parameter.Left = inputs[0].SelectedIndex;
+            if (inputs[1].SelectedIndex != -1) parameter.Right = inputs[1].SelectedIndex;
+            if (inputs[2].SelectedIndex != -1) parameter.Center = inputs[2].SelectedIndex;
+            if (inputs[3].SelectedIndex != -1) parameter.LeftSurround = inputs[3].SelectedIndex;
+            if (inputs[4].SelectedIndex != -1) parameter.RightSurround = inputs[4].SelectedIndex;
         }
     }
 }

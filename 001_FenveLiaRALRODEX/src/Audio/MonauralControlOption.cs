@@ -70,6 +70,9 @@ namespace FenveLia.RALRODEX.Audio
             foreach (var button in monuaral)
             {
                 ControlFormBase.UpdateButtonStyle(button);
+                // Mono paints CheckedBackColor on the focused button whatever its state: every
+                // colour follows the state.
+                button.BackColor = button.FlatAppearance.CheckedBackColor = button.FlatAppearance.MouseOverBackColor;
                 // Text is set here because CheckedChanged fires only on a change, so buttons that
                 // were never toggled would keep their designer text.
                 if (button.Checked) { button.Text = "Monaural"; }
@@ -127,6 +130,7 @@ namespace FenveLia.RALRODEX.Audio
                 if (button.Checked) { button.Text = "Monaural"; }
                 else { button.Text = "Stereo"; }
                 FenveLia.RALRODEX.ControlFormBase.UpdateButtonStyle(button);
+                button.BackColor = button.FlatAppearance.CheckedBackColor = button.FlatAppearance.MouseOverBackColor;
                 // Raised for every toggle, including changes made through the IsMonuaral setter.
                 // It does not say which channel changed, so handlers read IsMonuaral.
                 OnStereoModeChanged(EventArgs.Empty);

@@ -22,7 +22,7 @@ namespace FenveLia.RALRODEX.UIControls
             this.BackColor = Settings.Default.ButtonNormalBackgroundColor;
             this.ForeColor = Settings.Default.ButtonForeColor;
             this.TextAlign = ContentAlignment.MiddleCenter;
-            FlatAppearance.CheckedBackColor = Settings.Default.ButtonActiveBackgroundColor;
+            FlatAppearance.CheckedBackColor = this.BackColor;
             FlatAppearance.MouseOverBackColor = this.BackColor;
             this.Text = uncheckedText;
         }
@@ -43,9 +43,11 @@ namespace FenveLia.RALRODEX.UIControls
 
         protected override void OnCheckedChanged(EventArgs e)
         {
-            // The background shows the state itself (Mono paints CheckedBackColor only on the
-            // focused button); hover keeps that colour, and the text follows before handlers run.
+            // The background shows the state itself (Mono paints CheckedBackColor on the focused
+            // button whatever its state); focus and hover keep that colour, and the text follows
+            // before handlers run.
             this.BackColor = Checked ? Settings.Default.ButtonActiveBackgroundColor : Settings.Default.ButtonNormalBackgroundColor;
+            FlatAppearance.CheckedBackColor = this.BackColor;
             FlatAppearance.MouseOverBackColor = this.BackColor;
             UpdateText();
             base.OnCheckedChanged(e);

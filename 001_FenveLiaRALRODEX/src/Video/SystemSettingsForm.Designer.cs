@@ -258,6 +258,7 @@ namespace FenveLia.RALRODEX.Video
             // labelStrobeInterval
             // 
             labelStrobeInterval.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            labelStrobeInterval.AutoSize = true;
             labelStrobeInterval.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             labelStrobeInterval.Location = new System.Drawing.Point(3, 80);
             labelStrobeInterval.Name = "labelStrobeInterval";
@@ -267,8 +268,8 @@ namespace FenveLia.RALRODEX.Video
             // 
             // tableLayoutPanel2
             // 
-            tableLayoutPanel2.AutoSize = true;
             tableLayoutPanel2.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            tableLayoutPanel2.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             tableLayoutPanel2.ColumnCount = 5;
             tableLayoutPanel2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
             tableLayoutPanel2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 33.33333F));

@@ -33,22 +33,26 @@ namespace FenveLia.RALRODEX.Video
                 RowCount = 1,
                 Margin = new Padding(0),
             };
-            trackValue.Width = 220;
+            // Slider, arrows, value, units (UnitsWidth 64) and Unity fill the 448 px the designers give.
+            trackValue.Width = 222;
+            trackValue.Margin = new Padding(1);
             trackValue.Minimum = 0;
             trackValue.Maximum = 100;
             trackValue.ValueChanged += (sender, e) => SetByOperator(trackValue.Value);
             table.Controls.Add(trackValue, 0, 0);
-            table.Controls.Add(StepButton("<", () => Value - step), 1, 0);
-            table.Controls.Add(StepButton(">", () => Value + step), 2, 0);
+            table.Controls.Add(StepButton("<", 28, () => Value - step), 1, 0);
+            table.Controls.Add(StepButton(">", 28, () => Value + step), 2, 0);
             labelValue.AutoSize = false;
             labelValue.Size = new Size(48, 24);
+            labelValue.Margin = new Padding(1);
             labelValue.Anchor = AnchorStyles.Left;
             labelValue.TextAlign = ContentAlignment.MiddleRight;
             table.Controls.Add(labelValue, 3, 0);
             labelUnits.AutoSize = true;
+            labelUnits.Margin = new Padding(1);
             labelUnits.Anchor = AnchorStyles.Left;
             table.Controls.Add(labelUnits, 4, 0);
-            table.Controls.Add(StepButton("Unity", () => UnityValue), 5, 0);
+            table.Controls.Add(StepButton("Unity", 44, () => UnityValue), 5, 0);
             AutoSize = true;
             AutoSizeMode = AutoSizeMode.GrowAndShrink;
             Controls.Add(table);
@@ -150,13 +154,14 @@ namespace FenveLia.RALRODEX.Video
             }
         }
 
-        private Button StepButton(string text, Func<int> target)
+        private Button StepButton(string text, int width, Func<int> target)
         {
             var button = new CustomButton
             {
                 Text = text,
-                AutoSize = true,
-                MinimumSize = new Size(28, 24),
+                Size = new Size(width, 24),
+                Margin = new Padding(1),
+                Anchor = AnchorStyles.Left,
             };
             button.Click += (sender, e) => SetByOperator(target());
             return button;

@@ -62,7 +62,6 @@ namespace FenveLia.RALRODEX.Video
             tableLayoutPanel1.Controls.Add(this.bypassSplit, 1, 3);
             tableLayoutPanel1.Controls.Add(this.buttonClose, 0, 4);
             tableLayoutPanel1.Location = new System.Drawing.Point(15, 11);
-            tableLayoutPanel1.MaximumSize = new System.Drawing.Size(700, 0);
             tableLayoutPanel1.Name = "tableLayoutPanel1";
             tableLayoutPanel1.RowCount = 5;
             tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle());
