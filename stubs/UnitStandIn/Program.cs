@@ -81,6 +81,12 @@ static class UnitStandIn
             Run(embedded, Enumerable.Range(ch * 16, 16).ToArray());
             block[Channel(ch, "InputSelect")] = (short)ch;
             block[Channel(ch, "SystemFormat")] = (short)SystemFormat.Format1080I59;
+            // Ancillary detect and embed lines of WSS (625 only), VI and VITC: the first line each
+            // list offers, 12 for 525 and 8 for 625 (entries are 525/625 pairs of three words).
+            for (var entry = 3; entry < 8; entry++)
+            {
+                Run(Channel(ch, "Lvl_Anci") + entry * 3, entry % 2 == 0 ? 12 : 8, entry % 2 == 0 ? 12 : 8);
+            }
         }
 
         var com = Field(typeof(PARAM), "Com") / 2;

@@ -992,7 +992,7 @@ namespace FenveLia.RALRODEX.Video
             tblSalvo.AutoSize = true;
             tblSalvo.ColumnCount = 4;
             tblSalvo.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 100F)); // 操作ボタン
-            tblSalvo.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            tblSalvo.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
             tblSalvo.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
             tblSalvo.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
             tblSalvo.Controls.Add(this.checkSalvo, 0, 0);

@@ -73,7 +73,7 @@ namespace FenveLia.RALRODEX.Video
             this.tblPayloadId.AutoSize = true;
             this.tblPayloadId.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.tblPayloadId.ColumnCount = 6;
-            this.tblPayloadId.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.tblPayloadId.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 104F));
             this.tblPayloadId.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 82F));
             this.tblPayloadId.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 82F));
             this.tblPayloadId.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 82F));

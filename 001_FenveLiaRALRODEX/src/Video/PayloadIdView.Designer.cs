@@ -180,6 +180,7 @@ namespace FenveLia.RALRODEX.Video
             // tblView
             // 
             this.tblView.AutoSize = true;
+            this.tblView.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.tblView.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(96)))), ((int)(((byte)(96)))), ((int)(((byte)(96)))));
             this.tblView.ColumnCount = 7;
             this.tblView.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 40F));
