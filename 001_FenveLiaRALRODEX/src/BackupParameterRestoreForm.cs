@@ -82,7 +82,9 @@ namespace FenveLia.RALRODEX {
                 // パラメータの読込を行う
                 if (Parameter != null) {
                     // Without a Parameter object the file is not read at all.
-                    this.RestoreParameters();
+                    // A failed restore has shown its own message; no success follows it.
+                    if (!this.RestoreParameters())
+                        return;
                 }
 
                 Utility.ShowMessage(Messages.ParameterRestoreSucceeded);
@@ -98,9 +100,10 @@ namespace FenveLia.RALRODEX {
 
         /// <summary>
         /// Reads key,value rows, puts dependent keys first and applies them one by one. Progress
-        /// goes from 0 to 100, with a 200 ms pause at the start and at the end.
+        /// goes from 0 to 100, with a 200 ms pause at the start and at the end. Returns false
+        /// after showing a failure message.
         /// </summary>
-        private void RestoreParameters() {
+        private bool RestoreParameters() {
             // 入力ファイルを読み取る
             var lEvalSum = 0;
             var lEvalCount = 0;
@@ -136,7 +139,7 @@ namespace FenveLia.RALRODEX {
                 var msg = string.Format(Messages.InvalidCsvFile, ex.LineNumber);
 
                 Utility.ShowMessage(msg);
-                return;
+                return false;
             }
 
             // Order matters because each row is sent to the device as soon as it is applied.
@@ -169,11 +172,12 @@ namespace FenveLia.RALRODEX {
             }
             catch {
                 Utility.ShowMessage(Messages.ParameterRestoreFailed);
-                return;
+                return false;
             }
 
             // Shows the full bar and holds it for 200 ms before the result message.
             this.DisplayProgressBar(100, 200);
+            return true;
         }
 
         // 進捗表示を行うプログレスバーを表示する

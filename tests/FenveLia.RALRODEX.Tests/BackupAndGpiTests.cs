@@ -78,6 +78,8 @@ namespace FenveLia.RALRODEX.Tests
                 var shown = Restore(path);
                 Assert.Contains(string.Format(Messages.InvalidCsvFile, 2), shown);
                 Assert.Contains("line 2", shown);
+                // Nothing was restored, so no success message follows it.
+                Assert.DoesNotContain(Messages.ParameterRestoreSucceeded, shown);
             }
             finally
             {
