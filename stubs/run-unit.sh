@@ -10,7 +10,7 @@ ns=ralrodex-unit
 host_ip=10.231.0.1
 unit_ip=10.231.0.2
 
-dotnet build -v q -nologo stubs/UnitStandIn >/dev/null
+dotnet build -v q -nologo stubs/UnitStandIn >&2
 if ! ip netns list | grep -qw "$ns"; then
     ip netns add "$ns"
     ip link add ralrodex0 type veth peer name ralrodex1

@@ -1231,8 +1231,8 @@ namespace FenveLia.RALRODEX {
                             var lFormat = 0; // 0:525/60, 1:625/50, 2:HD
                             var lIsLevelParam = true;
 
-                            // CaptionSD keeps the default kind Caption608. An unknown kind keeps
-                            // the level path with kind EAV.
+                            // CaptionSD keeps the default kind SdCaption. An unknown kind keeps
+                            // the level path with kind CloseedCaption.
                             switch (astrKeys[2]) {
                                 case "CEA608":
                                     lIsLevelParam = false;
@@ -1299,7 +1299,7 @@ namespace FenveLia.RALRODEX {
                     case "EmbedLine":
                         if (this.ApplyParameter) {
                             // Layout is Channel.EmbedLine.<kind>.<format>.<ch>. CEA608 and unknown
-                            // kinds use EAV, and any format other than "625/50" selects the
+                            // kinds use CloseedCaption, and any format other than "625/50" selects the
                             // non-625 table.
                             var wCh = Parameter.Channels[int.Parse(astrKeys[4])];
                             var wStream1 = LevelAncillaryKind.CloseedCaption;

@@ -1370,7 +1370,7 @@ namespace FenveLia.RALRODEX
         private void OutputGpi(int slot, StreamWriter writer)
         {
             // The method checks the slot type itself, so it writes nothing when called fenvelia slot
-            // that is not GPI_GPO.
+            // that is not FA10GPI.
             if (ControlFormBase.Parameter.Status.Slots[slot].OptionType != OptionType.FA10GPI)
             {
                 return;

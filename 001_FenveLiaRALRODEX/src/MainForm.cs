@@ -17,6 +17,8 @@ namespace FenveLia.RALRODEX
         private readonly Dictionary<Type, ControlFormBase> screens = new Dictionary<Type, ControlFormBase>();
         private const string CsvFilter = "CSV files (*.csv)|*.csv";
         private readonly Button buttonGpi;
+        private readonly Button buttonSave;
+        private readonly Button buttonRestore;
         private readonly Binder.VideoFormatBinder[] inputFormats = new Binder.VideoFormatBinder[10];
 
         public MainForm()
@@ -52,8 +54,8 @@ namespace FenveLia.RALRODEX
             AddScreen("Gamma Correction", typeof(Video.GammaCorrectionForm));
             AddScreen("Ancillary Embedder", typeof(Video.AncillaryEmbedderForm));
             AddScreen("Monaural Output", typeof(Audio.MonauralOutputForm));
-            AddButton("Save Parameters", SaveParametersClick);
-            AddButton("Restore Parameters", RestoreParametersClick);
+            buttonSave = AddButton("Save Parameters", SaveParametersClick);
+            buttonRestore = AddButton("Restore Parameters", RestoreParametersClick);
             buttonGpi = AddButton("GPI Settings", GpiSettingsClick);
             for (var fs = 0; fs < inputFormats.Length; fs++)
             {
@@ -260,6 +262,8 @@ namespace FenveLia.RALRODEX
         public override void RefreshValue()
         {
             buttonGpi.Enabled = RemoteControler.ConnectPermission && GpiSlot() >= 0;
+            // A dialog closes itself while the link is down (IsDialogMode), before it reads or writes.
+            buttonSave.Enabled = buttonRestore.Enabled = RemoteControler.ConnectPermission;
             if (RemoteControler.ConnectPermission)
             {
                 for (var fs = 0; fs < inputFormats.Length; fs++)

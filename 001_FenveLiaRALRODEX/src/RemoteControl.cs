@@ -52,7 +52,6 @@ namespace FenveLia.RALRODEX
         public bool Connect(IPAddress address, int port)
         {
             Disconnect();
-            ControlState = ControlState.Connecting;
             var tcp = new TcpClient();
             try
             {

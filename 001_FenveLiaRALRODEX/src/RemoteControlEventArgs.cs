@@ -9,7 +9,6 @@ namespace FenveLia.RALRODEX
     public enum ControlState
     {
         Disconnected,
-        Connecting,
         Connected,
     }
 

@@ -198,8 +198,6 @@ namespace FenveLia.RALRODEX
         [FieldOffset(0x00C8)] public short tcgFrame;
         [FieldOffset(0x00CA)] public short tcgDrop;
         [FieldOffset(0x00CC)] public short tcgFormat;
-        /// <summary>Read through GetEmbeddedAudio and GetDownmixParameter.</summary>
-        [FieldOffset(0x2060)] public AUDIO_PARAM Audio;
     }
 
     /// <summary>
@@ -338,15 +336,12 @@ namespace FenveLia.RALRODEX
     }
 
     /// <summary>
-    /// The ancillary data detected on the input of one FS channel.
+    /// The ancillary data detected on the input of one FS channel: four flag/line pairs and
+    /// spare words up to 16 words, then 48 ANC_Sts packets from byte 0x20.
     /// </summary>
     [StructLayout(LayoutKind.Explicit, Size = 0x0200)]
     public unsafe struct ANC_Sts_10
     {
-        /// <summary>Four flag/line pairs, then spare words.</summary>
-        [FieldOffset(0x0000)] public fixed ushort Level[16];
-        /// <summary>First of 48 packets.</summary>
-        [FieldOffset(0x0020)] public ANC_Sts Packet;
     }
 
     /// <summary>
@@ -416,9 +411,6 @@ namespace FenveLia.RALRODEX
         [FieldOffset(0x0000)] public sbyte ModelName;
         [FieldOffset(0x4000)] public CONTROL_COM Com;
         [FieldOffset(0x7000)] public CONTROL_SLOT Slot1;
-        [FieldOffset(0x7400)] public CONTROL_SLOT Slot2;
-        [FieldOffset(0x7800)] public CONTROL_SLOT Slot3;
-        [FieldOffset(0x7C00)] public CONTROL_SLOT Slot4;
         [FieldOffset(0x8000)] public STATUS Status;
     }
 }

@@ -64,7 +64,11 @@ namespace FenveLia.RALRODEX.Tests
                 unit.WaitWrite(Block.Com("CrossPointOut", 1), 4);
                 UnitFixture.Pump(() => unit.Printout.Count(l => l.StartsWith("write " + Block.Com("SwitchTake") + ":")) > takes);
 
-                // Edit salvo memory 3 through the dialog the Edit button opens.
+                // Edit salvo memory 3 through the dialog the Edit button opens. OUT 3 holds an
+                // input outside the list: its row shows empty and is not written.
+                var salvo3 = Block.Word(typeof(SYSTEM), "SalvoData") + 2 * System.Runtime.InteropServices.Marshal.SizeOf(typeof(SALVO)) / 2;
+                unit.Play(salvo3 + 8 + 2, 20);
+                UnitFixture.Pump(() => ControlFormBase.Parameter.System.SalvoData[2].CrossPoint[2] == 20);
                 UnitFixture.Press((ButtonBase)UnitFixture.Find(form, "checkSalvo"));
                 ((ComboBox)UnitFixture.Find(form, "cmbSalvo")).SelectedIndex = 2;
                 var shown = UnitFixture.WhileModal(() => UnitFixture.Press((ButtonBase)UnitFixture.Find(form, "btnEdit")), dialog =>
@@ -77,9 +81,9 @@ namespace FenveLia.RALRODEX.Tests
                     return true;
                 });
                 Assert.Contains(Messages.SaveSalvoModifySucceeded, shown);
-                var salvo3 = Block.Word(typeof(SYSTEM), "SalvoData") + 2 * System.Runtime.InteropServices.Marshal.SizeOf(typeof(SALVO)) / 2;
                 unit.WaitWrite(salvo3, 'S' | 't' << 8);
                 unit.WaitWrite(salvo3 + 8 + 1, 7);
+                Assert.DoesNotContain(unit.Printout, l => l.StartsWith("write " + (salvo3 + 8 + 2) + ": 20 ->"));
                 Assert.Equal("Studio", ControlFormBase.Parameter.System.SalvoData[2].Name);
             }
             finally

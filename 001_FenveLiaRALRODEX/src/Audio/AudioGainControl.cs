@@ -28,6 +28,9 @@ namespace FenveLia.RALRODEX.Audio
             trackGain.Orientation = Orientation.Vertical;
             trackGain.Dock = DockStyle.Fill;
             trackGain.TickStyle = TickStyle.Both;
+            // A tick every 1 dB, and the arrow keys move 0.1 dB.
+            trackGain.TickFrequency = 10;
+            trackGain.LargeChange = 10;
             trackGain.ValueChanged += (sender, e) => SetByOperator(trackGain.Value);
             labelValue.Dock = DockStyle.Bottom;
             labelValue.TextAlign = ContentAlignment.MiddleCenter;
@@ -60,14 +63,14 @@ namespace FenveLia.RALRODEX.Audio
         public int MinimumValue
         {
             get { return trackGain.Minimum; }
-            set { trackGain.Minimum = value; UpdateTicks(); }
+            set { trackGain.Minimum = value; }
         }
 
         [DefaultValue(200)]
         public int MaximumValue
         {
             get { return trackGain.Maximum; }
-            set { trackGain.Maximum = value; UpdateTicks(); }
+            set { trackGain.Maximum = value; }
         }
 
         [DefaultValue(0)]
@@ -94,13 +97,6 @@ namespace FenveLia.RALRODEX.Audio
             }
             Value = value;
             ValueChanged?.Invoke(this, new AudioGainControlEventArgs());
-        }
-
-        private void UpdateTicks()
-        {
-            // A tick every 1 dB, and the arrow keys move 0.1 dB.
-            trackGain.TickFrequency = 10;
-            trackGain.LargeChange = 10;
         }
 
         private void ShowValue()

@@ -38,6 +38,7 @@ namespace FenveLia.RALRODEX.Binder {
                     return Color.Red;
                 case VideoFormat.Format525I60:
                 case VideoFormat.Format625I50:
+                case VideoFormat.PalM:
                     return Color.Yellow;
                 // Any format not listed above shows white.
                 default:

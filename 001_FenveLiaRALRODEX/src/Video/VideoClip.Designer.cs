@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using FenveLia.RALRODEX;
-using FenveLia.RALRODEX;
 using FenveLia.RALRODEX.VideoDG;
 
 namespace FenveLia.RALRODEX.Video

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using FenveLia.RALRODEX;
-using FenveLia.RALRODEX;
 using FenveLia.RALRODEX.Properties;
 using FenveLia.RALRODEX.VideoDG;
 

@@ -55,7 +55,11 @@ namespace FenveLia.RALRODEX.Windows
             salvo.Name = textName.Text;
             for (var output = 0; output < crossPoints.Length; output++)
             {
-                salvo.CrossPoint[output] = crossPoints[output].SelectedIndex;
+                // A row with no selection (its stored value is outside the list) stays as it is.
+                if (crossPoints[output].SelectedIndex != -1)
+                {
+                    salvo.CrossPoint[output] = crossPoints[output].SelectedIndex;
+                }
             }
         }
     }

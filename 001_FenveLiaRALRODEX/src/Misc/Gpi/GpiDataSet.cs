@@ -5,7 +5,7 @@ using System.Reflection;
 namespace FenveLia.RALRODEX.Misc.Gpi
 {
     /// <summary>
-    /// GPI機能の一覧 (typed DataSet; schema in GpiDataSet.xsd). The first level of each list is a
+    /// GPI機能の一覧 (typed DataSet). The first level of each list is a
     /// category, whose position is the value the unit stores; the second level holds the
     /// category's entries and the value stored for each. Filled from GpiFunctions.xml.
     /// </summary>
