@@ -291,7 +291,7 @@ namespace FenveLia.RALRODEX
                         nRefreshIndex = 0;
                     }
 
-                    if (formList[nRefreshIndex].Visible)
+                    if ((formList.Count > 0) && formList[nRefreshIndex].Visible)
                     {
                         formList[nRefreshIndex].RefreshValue();
                     }
