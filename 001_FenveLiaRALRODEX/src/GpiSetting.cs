@@ -1380,7 +1380,7 @@ namespace FenveLia.RALRODEX
                 // send failed.
                 this.gpi.InputLevel1[iPort] = combo1.SelectedIndex;
                 // Choice 0 writes no level-2 value and leaves the invert bit as it was.
-                if (combo1.SelectedIndex != 0)
+                if (combo1.SelectedIndex != 0 && combo2.SelectedValue != null)
                 {
                     this.gpi.InputLevel2[iPort][combo1.SelectedIndex - 1] =
                         Convert.ToInt32(combo2.SelectedValue);
@@ -1395,8 +1395,12 @@ namespace FenveLia.RALRODEX
                 this.gpi.OutputLevel1[iPort] = combo1.SelectedIndex;
                 if (combo1.SelectedIndex != 0)
                 {
-                    this.gpi.OutputLevel2[iPort][combo1.SelectedIndex - 1] =
-                        Convert.ToInt32(combo2.SelectedValue);
+                    // A level-2 box with no selection keeps the stored value.
+                    if (combo2.SelectedValue != null)
+                    {
+                        this.gpi.OutputLevel2[iPort][combo1.SelectedIndex - 1] =
+                            Convert.ToInt32(combo2.SelectedValue);
+                    }
 
                     // A disabled invert button leaves the port's bit unchanged.
                     if (check.Enabled)
