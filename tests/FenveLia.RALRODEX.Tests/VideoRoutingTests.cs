@@ -137,9 +137,14 @@ namespace FenveLia.RALRODEX.Tests
         [Fact]
         public void AncillaryMuxEnablesAPacket()
         {
+            // Every FS stores VI NTSC on line 15; building the screen shows it and writes nothing.
+            var viNtsc = Block.Word(typeof(Y_ANCI), "EmbLine", 0x1800 + (int)System.Runtime.InteropServices.Marshal.OffsetOf(typeof(CONTROL_CH), "Lvl_Anci") + 4 * 6);
+            for (int ch = 0; ch < 10; ch++) unit.Play(viNtsc + ch * 0x200, 15);
+            UnitFixture.Pump(() => Enumerable.Range(0, 10).All(ch => ControlFormBase.Parameter.Channels[ch].GetLevelParameter(LevelAncillaryKind.VideoIndex, false).EmbedLine == 15));
             var form = unit.Open<AncillaryMuxForm>();
             try
             {
+                Assert.Equal(3, ((ComboBox)UnitFixture.Find(form, "comboLineViNtsc")).SelectedIndex);
                 UnitFixture.Click(UnitFixture.Find(form, "fsSelector1"), "FS 2");
                 UnitFixture.Press((ButtonBase)UnitFixture.Find(form, "radioEnableAtcHD"));
                 var atc = Block.Word(typeof(PKT_ANCI), "PktEmbed", 0x1800 + 0x400 + (int)System.Runtime.InteropServices.Marshal.OffsetOf(typeof(CONTROL_CH), "PktAncParam") + 3 * 12);

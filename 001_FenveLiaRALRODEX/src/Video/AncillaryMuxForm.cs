@@ -561,9 +561,14 @@ namespace FenveLia.RALRODEX.Video
 				this.comboLineViNtsc.Items.Add(text);
 				this.comboLineVitcNtsc.Items.Add(text);
 			}
-			// Moving a freshly filled combo from -1 to 0 raises its SelectedIndexChanged handler.
+			// Moving a freshly filled combo from -1 to 0 raises SelectedIndexChanged, so the handlers
+			// are detached around it and the stored lines are left for RefreshValue to read.
+			this.comboLineViNtsc.SelectedIndexChanged -= this.comboLineViNtscSelectedIndexChanged;
+			this.comboLineVitcNtsc.SelectedIndexChanged -= this.comboLineVitcNtscSelectedIndexChanged;
 			this.comboLineViNtsc.SelectedIndex = 0;
 			this.comboLineVitcNtsc.SelectedIndex = 0;
+			this.comboLineViNtsc.SelectedIndexChanged += this.comboLineViNtscSelectedIndexChanged;
+			this.comboLineVitcNtsc.SelectedIndexChanged += this.comboLineVitcNtscSelectedIndexChanged;
 
 			// 625
 			this.comboLineWssPal.FormatString = "Line 0";   // Change format for WSS due to 23/336
@@ -579,9 +584,15 @@ namespace FenveLia.RALRODEX.Video
 			// Added after the loop so it becomes index 15, the only entry beyond the shared range
 			// of 8 to 22.
 			this.comboLineWssPal.Items.Add(23); // Only WSS
+			this.comboLineVi625.SelectedIndexChanged -= this.comboLineViPalSelectedIndexChange;
+			this.comboLineWssPal.SelectedIndexChanged -= this.comboLineWssPalSelectedIndexChanged;
+			this.comboLineVitcPal.SelectedIndexChanged -= this.comboLineVitcPalSelectedIndexChanged;
 			this.comboLineVi625.SelectedIndex = 0;
 			this.comboLineWssPal.SelectedIndex= 0;
 			this.comboLineVitcPal.SelectedIndex = 0;
+			this.comboLineVi625.SelectedIndexChanged += this.comboLineViPalSelectedIndexChange;
+			this.comboLineWssPal.SelectedIndexChanged += this.comboLineWssPalSelectedIndexChanged;
+			this.comboLineVitcPal.SelectedIndexChanged += this.comboLineVitcPalSelectedIndexChanged;
 		}
 		
 		/// <summary>
