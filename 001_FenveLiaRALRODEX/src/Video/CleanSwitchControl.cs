@@ -28,9 +28,13 @@ namespace FenveLia.RALRODEX.Video {
 			int newSelected = Array.IndexOf(crossPoints, current);
 			// Switching radio buttons fires CheckedChanged on both the old and new button; only
 			// the newly checked one, differing from the committed channel, marks a pending change
+			// and raises TallyChanged; checking the committed one again clears a pending change
 			// and raises TallyChanged.
 			if (newSelected != selected && current.Checked) {
 				IsSelectChanged = true;
+				OnTallyChanged(EventArgs.Empty);
+			} else if (current.Checked && IsSelectChanged) {
+				IsSelectChanged = false;
 				OnTallyChanged(EventArgs.Empty);
 			}
 			AppearanceUpdate();
@@ -102,6 +106,7 @@ namespace FenveLia.RALRODEX.Video {
 		public void Take() {
 			IsSelectChanged = false;
 			selected = TallyChannel;
+			AppearanceUpdate();
 			OnSelectedChanged(EventArgs.Empty);
 		}
 
