@@ -86,6 +86,8 @@ namespace FenveLia.RALRODEX.Video
 			
 			// グループ化が変更された時
 			groupChanged += OnGroupedChanged;
+			// A disposed panel leaves both shared events, so nothing keeps it alive.
+			Disposed += delegate { groupChanged -= OnGroupedChanged; InternalSelectChanged -= SelectedChannelChanged; };
 			
 			// 各ラジオボタンにイベントハンドラを登録
 			rbChannels[0] = radioFs1;
