@@ -244,7 +244,7 @@ namespace FenveLia.RALRODEX.Video
                     int newIndex = Array.IndexOf(radioCleanSw, sw);
                     // Raise the event only on a real change of index, so repeated input on the
                     // same switch raises it once.
-                    if (currentIndex != newIndex)
+                    if (newIndex >= 0 && currentIndex != newIndex)
                     {
                         currentIndex = newIndex;
                         if (SelectedIndexChanged != null)
