@@ -14,6 +14,8 @@ namespace FenveLia.RALRODEX.VideoDG
         /// </summary>
         private int channel = 0;
 
+        private bool usedShv = true;
+
         public FSSelectorDG()
         {
             this.InitializeComponent();
@@ -69,9 +71,10 @@ namespace FenveLia.RALRODEX.VideoDG
         [Category("Appearance")]
         public bool UsedSHV
         {
-            get { return this.rbShvFS.Visible; }
+            get { return this.usedShv; }
             set
             {
+                this.usedShv = value;
                 this.rbShvFS.Visible = value;
                 float first;
                 float another;
