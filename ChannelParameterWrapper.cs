@@ -495,8 +495,8 @@ namespace FenveLia.RALRODEX
         /// </summary>
         public unsafe AncillaryOperattion HorizontalAncillary
         {
-            get { return (AncillaryOperattion)param->HiziAncCntl; }
-            set { param->HiziAncCntl = (Int16)value; }
+            get { return (AncillaryOperattion)param->HorzAncCntl; }
+            set { param->HorzAncCntl = (Int16)value; }
         }
 
         /// <summary>
@@ -504,8 +504,8 @@ namespace FenveLia.RALRODEX
         /// </summary>
         public unsafe AncillaryOperattion VerticalAncillary
         {
-            get { return (AncillaryOperattion)param->BetiAncCntl; }
-            set { param->BetiAncCntl = (Int16)value; }
+            get { return (AncillaryOperattion)param->VertAncCntl; }
+            set { param->VertAncCntl = (Int16)value; }
         }
 
         /// <summary>
@@ -806,7 +806,7 @@ namespace FenveLia.RALRODEX
         unsafe AUDIO_PARAM* param;
 
         /// <summary>
-        /// channel selects one entry of RqsdDmixCoefBlk and must be 0..9.
+        /// channel selects one entry of DmixCoef and must be 0..9.
         /// </summary>
         internal unsafe DownmixParameterWrapper(AUDIO_PARAM* param, int channel)
         {
@@ -823,10 +823,10 @@ namespace FenveLia.RALRODEX
         /// </summary>
         public unsafe DownmixMode Mode
         {
-            // Every property indexes RqsdDmixCoefBlk with the stored channel, so one wrapper only
+            // Every property indexes DmixCoef with the stored channel, so one wrapper only
             // ever touches one downmix entry.
-            get { return (DownmixMode)param->RqsdDmixCoefBlk[channel].DmixAlloc; }
-            set { param->RqsdDmixCoefBlk[channel].DmixAlloc = (Int16)value; }
+            get { return (DownmixMode)param->DmixCoef[channel].DmixAlloc; }
+            set { param->DmixCoef[channel].DmixAlloc = (Int16)value; }
         }
 
         /// <summary>
@@ -834,8 +834,8 @@ namespace FenveLia.RALRODEX
         /// </summary>
         public unsafe DownmixSurroundLevel SurroundLevel
         {
-            get { return (DownmixSurroundLevel)param->RqsdDmixCoefBlk[channel].DmixSurLevel; }
-            set { param->RqsdDmixCoefBlk[channel].DmixSurLevel = (Int16)value; }
+            get { return (DownmixSurroundLevel)param->DmixCoef[channel].DmixSurLevel; }
+            set { param->DmixCoef[channel].DmixSurLevel = (Int16)value; }
         }
 
         /// <summary>
@@ -843,8 +843,8 @@ namespace FenveLia.RALRODEX
         /// </summary>
         public unsafe DownmixCenterLevel CenterLevel
         {
-            get { return (DownmixCenterLevel)param->RqsdDmixCoefBlk[channel].CenterLevel; }
-            set { param->RqsdDmixCoefBlk[channel].CenterLevel = (Int16)value; }
+            get { return (DownmixCenterLevel)param->DmixCoef[channel].CenterLevel; }
+            set { param->DmixCoef[channel].CenterLevel = (Int16)value; }
         }
 
         /// <summary>
@@ -852,8 +852,8 @@ namespace FenveLia.RALRODEX
         /// </summary>
         public unsafe DownmixMasterLevel MasterLevel
         {
-            get { return (DownmixMasterLevel)param->RqsdDmixCoefBlk[channel].MasterLevel; }
-            set { param->RqsdDmixCoefBlk[channel].MasterLevel = (Int16)value; }
+            get { return (DownmixMasterLevel)param->DmixCoef[channel].MasterLevel; }
+            set { param->DmixCoef[channel].MasterLevel = (Int16)value; }
         }
 
         /// <summary>
@@ -861,8 +861,8 @@ namespace FenveLia.RALRODEX
         /// </summary>
         public unsafe int Left
         {
-            get { return param->RqsdDmixCoefBlk[channel].LeftLvl; }
-            set { param->RqsdDmixCoefBlk[channel].LeftLvl = (Int16)value; }
+            get { return param->DmixCoef[channel].LeftLvl; }
+            set { param->DmixCoef[channel].LeftLvl = (Int16)value; }
         }
 
         /// <summary>
@@ -870,8 +870,8 @@ namespace FenveLia.RALRODEX
         /// </summary>
         public unsafe int Right
         {
-            get { return param->RqsdDmixCoefBlk[channel].RightLvl; }
-            set { param->RqsdDmixCoefBlk[channel].RightLvl = (Int16)value; }
+            get { return param->DmixCoef[channel].RightLvl; }
+            set { param->DmixCoef[channel].RightLvl = (Int16)value; }
         }
 
         /// <summary>
@@ -879,8 +879,8 @@ namespace FenveLia.RALRODEX
         /// </summary>
         public unsafe int Center
         {
-            get { return param->RqsdDmixCoefBlk[channel].CenterLvl; }
-            set { param->RqsdDmixCoefBlk[channel].CenterLvl = (Int16)value; }
+            get { return param->DmixCoef[channel].CenterLvl; }
+            set { param->DmixCoef[channel].CenterLvl = (Int16)value; }
         }
 
         /// <summary>
@@ -888,8 +888,8 @@ namespace FenveLia.RALRODEX
         /// </summary>
         public unsafe int LeftSurround
         {
-            get { return param->RqsdDmixCoefBlk[channel].LeftSurLvl; }
-            set { param->RqsdDmixCoefBlk[channel].LeftSurLvl = (Int16)value; }
+            get { return param->DmixCoef[channel].LeftSurLvl; }
+            set { param->DmixCoef[channel].LeftSurLvl = (Int16)value; }
         }
 
         /// <summary>
@@ -897,8 +897,8 @@ namespace FenveLia.RALRODEX
         /// </summary>
         public unsafe int RightSurround
         {
-            get { return param->RqsdDmixCoefBlk[channel].RightSurLvl; }
-            set { param->RqsdDmixCoefBlk[channel].RightSurLvl = (Int16)value; }
+            get { return param->DmixCoef[channel].RightSurLvl; }
+            set { param->DmixCoef[channel].RightSurLvl = (Int16)value; }
         }
     }
 }

@@ -78,8 +78,8 @@ namespace FenveLia.RALRODEX
         [FieldOffset(0x0084)] public PKT_ANCI PktAncParam;
         /// <summary>One byte for each SD line; lines 6 to 24 are used.</summary>
         [FieldOffset(0x00B4)] public fixed byte AncSdMask[26];
-        [FieldOffset(0x00CE)] public short HiziAncCntl;
-        [FieldOffset(0x00D0)] public short BetiAncCntl;
+        [FieldOffset(0x00CE)] public short HorzAncCntl;
+        [FieldOffset(0x00D0)] public short VertAncCntl;
         /// <summary>First of four flags, one for each SMPTE audio group.</summary>
         [FieldOffset(0x00D2)] public short AudioEmbedGroup1;
         [FieldOffset(0x00DA)] public short PayloadIdOutput;
@@ -142,7 +142,7 @@ namespace FenveLia.RALRODEX
             get { fixed (EMB_AUDIO* p = &embAudio) return p; }
         }
 
-        public DMIX_COEF* RqsdDmixCoefBlk
+        public DMIX_COEF* DmixCoef
         {
             get { fixed (DMIX_COEF* p = &dmixCoef) return p; }
         }

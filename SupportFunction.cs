@@ -11,7 +11,7 @@ namespace FenveLia.RALRODEX
         /// <summary>
         /// Lazy with isThreadSafe true builds each Version once, even on concurrent first access.
         /// </summary>
-        private static Lazy<Version> version400 = new Lazy<Version>(() => new Version("4.0.1"), true);
+        private static Lazy<Version> version401 = new Lazy<Version>(() => new Version("4.0.1"), true);
         private static Lazy<Version> version409 = new Lazy<Version>(() => new Version("4.0.9"), true);
 
         /// <summary>
@@ -19,7 +19,7 @@ namespace FenveLia.RALRODEX
         /// </summary>
         public static Version QuadLinkFS
         {
-            get { return version400.Value; }
+            get { return version401.Value; }
         }
 
         public static Version ChangeSyncMode

@@ -82,9 +82,9 @@ namespace FenveLia.RALRODEX.Tests
             {
                 var fs2 = Control<EmbedderControl>(form, 1);
                 UnitFixture.Press((ButtonBase)UnitFixture.Find(fs2, "radioHBlank"));
-                unit.WaitWrite(UnitFixture.ChannelWord(1, "HiziAncCntl"), (int)AncillaryOperattion.Blank);
+                unit.WaitWrite(UnitFixture.ChannelWord(1, "HorzAncCntl"), (int)AncillaryOperattion.Blank);
                 UnitFixture.Press((ButtonBase)UnitFixture.Find(fs2, "radioVPass"));
-                unit.WaitWrite(UnitFixture.ChannelWord(1, "BetiAncCntl"), (int)AncillaryOperattion.Pass);
+                unit.WaitWrite(UnitFixture.ChannelWord(1, "VertAncCntl"), (int)AncillaryOperattion.Pass);
             }
             finally
             {
