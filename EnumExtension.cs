@@ -333,9 +333,8 @@ namespace FenveLia.RALRODEX
         /// <param name="format">VideoFormat</param>
         /// <returns>判定結果</returns>
         public static bool IsSD(this VideoFormat format) {
-            // True only for the raw values 1 and 2. The test uses numbers rather than members, so
-            // renumbering VideoFormat changes the result.
-            return ((1 <= (int)format) && ((int)format <= 2)) ? true : false;
+            // True only for the two SD formats, 525I60 and 625I50.
+            return ((VideoFormat.Format525I60 <= format) && (format <= VideoFormat.Format625I50)) ? true : false;
         }
     }
 }

@@ -66,10 +66,10 @@ namespace FenveLia.RALRODEX
             get {
                 // Only the low 10 bits (1023 = 0x3FF) are kept, both when reading and when
                 // writing. Higher bits are always dropped.
-                return (SwitchMask)(param->SwitchMask & 1023);
+                return (SwitchMask)(param->SwitchMask & (int)SwitchMask.All);
             }
             set {
-                param->SwitchMask = (short)((int)value & 1023);
+                param->SwitchMask = (short)((int)value & (int)SwitchMask.All);
             }
         }
 

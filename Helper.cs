@@ -619,12 +619,12 @@ namespace FenveLia.RALRODEX
 			if (Object.ReferenceEquals(null, c) ? Object.ReferenceEquals(null, null) : (c.CompareTo(null) == 0)) return 1;
 			// This is the difference of the word values. 4.09 against 4.00 gives 9, and an invalid
 			// part of -1 sorts below every valid version.
-			var isNegative = ((this.Major - c.Major) * 0x100) - c.Minor + this.Minor;
-			if (0 > isNegative)
+			var difference = ((this.Major - c.Major) * 0x100) - c.Minor + this.Minor;
+			if (0 > difference)
 			{
 				return -1;
 			}
-			else if (0 < isNegative)
+			else if (0 < difference)
 			{
 				return 1;
 			}
@@ -837,8 +837,7 @@ namespace FenveLia.RALRODEX
 			{
 				// A level is present only when its flag word is exactly 1. The four flag/line
 				// pairs occupy words 0 to 7.
-				var level = ((0x01 == ((UInt16*)status)[i * 2]) ? 1 : 0);
-				levels[i].Present = (level != 0);
+				levels[i].Present = (0x01 == ((UInt16*)status)[i * 2]);
 				levels[i].Line = ((UInt16*)status)[i * 2 + 1];
 				i += 1;
 			} while (i < 4);
@@ -851,11 +850,11 @@ namespace FenveLia.RALRODEX
 		{
 			// The packet table starts at word 16 and holds 48 entries of five words each.
 			var status = (ANC_Sts*)((UInt16*)(this.status) + 16);
-			var values = default(PacketAncillaryStatus);
+			var packet = default(PacketAncillaryStatus);
 			// The set keeps packets sorted by line, DID and SDID, and drops packets equal in all
 			// three.
 			var sortedList = new System.Collections.Generic.SortedSet<PacketAncillaryStatus>();
-			var index = (UInt32)48;
+			var remaining = (UInt32)48;
 
 			var did = default(UInt16);
 			var sdid = default(UInt16);
@@ -869,22 +868,21 @@ namespace FenveLia.RALRODEX
 					anc = status->Anc;
 					if (anc != UInt16.MaxValue && anc != UInt16.MinValue)
 					{
-						values = new PacketAncillaryStatus();
-						values.Did = status->Did;
+						packet = new PacketAncillaryStatus();
+						packet.Did = status->Did;
 						// The Destn word is exposed as the SDID, and the Anc word as the line.
-						values.Sdid = status->Destn;
-						values.Line = status->Anc;
-						sortedList.Add(values);
+						packet.Sdid = status->Destn;
+						packet.Line = status->Anc;
+						sortedList.Add(packet);
 					}
 				}
 
 				status = (ANC_Sts*)(((UInt16*)(status)) + 5);
-				index -= 1;
-			} while (index > 0);
+				remaining -= 1;
+			} while (remaining > 0);
 
 			// 信号の並びで取得する。
-			var array = System.Linq.Enumerable.ToArray(sortedList);
-			var list = new System.Collections.Generic.List<PacketAncillaryStatus>(array);
+			var list = new System.Collections.Generic.List<PacketAncillaryStatus>(System.Linq.Enumerable.ToArray(sortedList));
 			return new System.Collections.ObjectModel.ReadOnlyCollection<PacketAncillaryStatus>(list);
 		}
 

@@ -88,8 +88,7 @@ namespace FenveLia.RALRODEX
             // Dispose sets the pointer to null after freeing, and this check relies on that so the
             // block is not freed here again.
             if (param != null) {
-                IntPtr ptr = new IntPtr(param);
-                Marshal.FreeHGlobal(ptr);
+                Marshal.FreeHGlobal(new IntPtr(param));
             }
         }
 
@@ -101,8 +100,7 @@ namespace FenveLia.RALRODEX
             // Copies the whole block as shorts. If sizeof(PARAM) were odd, the last byte would not
             // be copied.
             short[] buffer = new short[sizeof(PARAM) / 2];
-            IntPtr ptr = new IntPtr(param);
-            Marshal.Copy(ptr, buffer, 0, buffer.Length);
+            Marshal.Copy(new IntPtr(param), buffer, 0, buffer.Length);
             return buffer;
         }
 
@@ -208,15 +206,13 @@ namespace FenveLia.RALRODEX
             // The pointer is set to null after freeing, so a second Dispose call does nothing.
             if (disposing == true) {
                 if (param != null) {
-                    IntPtr ptr = new IntPtr(param);
-                    Marshal.FreeHGlobal(ptr);
+                    Marshal.FreeHGlobal(new IntPtr(param));
                     param = null;
                 }
             } else {
                 unsafe {
                     if (param != null) {
-                        IntPtr ptr = new IntPtr(param);
-                        Marshal.FreeHGlobal(ptr);
+                        Marshal.FreeHGlobal(new IntPtr(param));
                         param = null;
                     }
                 }
