@@ -1435,13 +1435,12 @@ namespace FenveLia.RALRODEX.Video
                 while (listPacketStatus.Items.Count < status.Count) {
                     // Each new row gets three blank subitems so SubItems[1] to [3] exist before
                     // they are written below.
-                    var castItem = new ListViewItem("");
-                    castItem.SubItems.AddRange(new string[] { "", "", "" });
-                    listPacketStatus.Items.Add(castItem);
+                    var newRow = new ListViewItem("");
+                    newRow.SubItems.AddRange(new string[] { "", "", "" });
+                    listPacketStatus.Items.Add(newRow);
                 }
-                int n = status.Count;
                 // 表示を更新する。
-                for (int i = 0; i < n; i++) {
+                for (int i = 0; i < status.Count; i++) {
                     var item = listPacketStatus.Items[i];
                     // Shown as two or more uppercase hex digits, e.g. 0x41 becomes "41".
                     item.SubItems[0].Text = status[i].Did.ToString("X2");

@@ -131,10 +131,8 @@ namespace FenveLia.RALRODEX.Video {
         /// <param name="control">偏移が通知されたスイッチコントロール</param>
         /// <param name="index">スイッチコントロールのChannelに対応するパラメーターのインデックス</param>
         private void SwitchSeleched(int index, CleanSwitchControl control) {
-            var g = ControlFormBase.Parameter.Generic;
-
             //入力ソースの設定
-            g.CrossPointOut[index] = control.SelectedChannel;
+            ControlFormBase.Parameter.Generic.CrossPointOut[index] = control.SelectedChannel;
 
             //[Take]スイッチ操作の場合、Directスイッチのフラグを立てる
             if (this.rbSwitchDirect.Checked) {
@@ -315,8 +313,7 @@ namespace FenveLia.RALRODEX.Video {
                 // Direct
                 tallyReset();
             }
-            var g = ControlFormBase.Parameter.Generic;
-            g.SwitchMode = check.Checked ? SwitchMode.Direct : SwitchMode.Take;
+            ControlFormBase.Parameter.Generic.SwitchMode = check.Checked ? SwitchMode.Direct : SwitchMode.Take;
             SendCommand();
         }
 
@@ -529,9 +526,9 @@ namespace FenveLia.RALRODEX.Video {
         /// <param name="memoryNumber"></param>
         private void MemoryPreload(int memoryNumber) {
             // memoryNumber is the 0-based combo index. CrossPoint must hold at least 10 entries.
-            var g = Parameter.System.SalvoData[memoryNumber];
+            var memory = Parameter.System.SalvoData[memoryNumber];
             for (int i = 0; i < 10; i++) {
-                this.switches[i].Switch.TallyChannel = g.CrossPoint[i];
+                this.switches[i].Switch.TallyChannel = memory.CrossPoint[i];
             }
         }
 

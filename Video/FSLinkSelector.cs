@@ -377,7 +377,7 @@ namespace FenveLia.RALRODEX.Video
 					bitVectorValue[1<<i]=acbCheckChannels[i].Checked;
 				}
 				Parameter.System.InterlockedChannel=bitVectorValue;
-				((ControlFormBase)((object)ParentForm)).SendCommand();
+				((ControlFormBase)ParentForm).SendCommand();
 			}
 			UpdateColor();
 		}
@@ -427,17 +427,16 @@ namespace FenveLia.RALRODEX.Video
 		/// </summary>
 		private void LinkRestrictionCheck()
 		{
-			bool v=false;
+			bool anyLinked=false;
 			for (int i=0; i<MaxChannels;i++ )
 			{
-				BitVector32 bitVectorValue=Parameter.System.InterlockedChannel;
-				if (bitVectorValue[1<<i])
+				if (Parameter.System.InterlockedChannel[1<<i])
 				{
-					v=true;
+					anyLinked=true;
 					break;
 				}
 			}
-			if (v)
+			if (anyLinked)
 			{
 				// The lowest-numbered linked channel sets the correction and clip modes the other
 				// channels must match.

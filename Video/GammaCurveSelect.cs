@@ -4,7 +4,7 @@ using FenveLia.RALRODEX.Properties;
 
 namespace FenveLia.RALRODEX.Video {
     public partial class GammaCurveSelect : UserControl {
-        private EventHandler cl;
+        private EventHandler selectedIndexChanged;
         /// <summary>
         /// Index 0 is Black, 1 Center, 2 White, unlike the on-screen order Center, Black, White;
         /// Center starts checked, so the default index is 1.
@@ -26,8 +26,8 @@ namespace FenveLia.RALRODEX.Video {
         }
 
         public event EventHandler SelectedIndexChanged {
-            add { cl += value; }
-            remove { cl -= value;  }
+            add { selectedIndexChanged += value; }
+            remove { selectedIndexChanged -= value;  }
         }
 
         public GammaCurveSelect() {
@@ -44,7 +44,7 @@ namespace FenveLia.RALRODEX.Video {
             // notifies, so listeners hear once per change.
             if((sender as RadioButton).Checked){
                 UpdateColor();
-                if(cl != null){ cl(this, e); }
+                if(selectedIndexChanged != null){ selectedIndexChanged(this, e); }
             }
         }
 

@@ -53,11 +53,11 @@ namespace FenveLia.RALRODEX.Video
         }
 
         public override void RefreshValue() {
-            bool result = !(Parameter.Status.IsDualGreenMode);
+            bool showFirstEight = !(Parameter.Status.IsDualGreenMode);
             // In dual green mode only FS 9 and FS 10 stay visible; all ten values are still
             // refreshed.
             for(int i = 0; i < 8; i++){
-                lossModeSelect[i].Visible = result;
+                lossModeSelect[i].Visible = showFirstEight;
             }
             for(int i = 0; i < lossModeSelect.Length; i++){
                 lossModeSelect[i].LossMode = Parameter.Channels[i].LossMode;

@@ -196,9 +196,7 @@ namespace FenveLia.RALRODEX.Video
         {
             // Only DO cards store the value. For any other option type Parameter is left
             // unchanged, but the command is still sent.
-            OptionType type = Parameter.Status.Slots[slot].OptionType;
-
-            switch (type)
+            switch (Parameter.Status.Slots[slot].OptionType)
             {
                 case OptionType.FA10DO:
                     if (channel == 0)
@@ -272,9 +270,7 @@ namespace FenveLia.RALRODEX.Video
         {
             for (int slot = 0; slot < 4; slot++)
             {
-                var optionType = Parameter.Status.Slots[slot].OptionType;
-
-                switch (optionType)
+                switch (Parameter.Status.Slots[slot].OptionType)
                 {
                     case OptionType.FA10DO:
                         this.optControl[slot, 0].Item1.Visible = true;

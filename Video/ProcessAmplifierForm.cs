@@ -18,15 +18,15 @@ namespace FenveLia.RALRODEX.Video
 		#endregion
 
 		#region Fields
-		private BooleanBinder	lumEnabled = new BooleanBinder() { Value = false };
+		private BooleanBinder	luminanceVisible = new BooleanBinder() { Value = false };
 		#endregion
 
 		#region Methods
 		public	ProcessAmplifierForm()
 		{
 			InitializeComponent();
-			// Replaces the designer's type placeholder so the binding follows lumEnabled.
-			bindEnableY.DataSource			= lumEnabled;
+			// Replaces the designer's type placeholder so the binding follows luminanceVisible.
+			bindEnableY.DataSource			= luminanceVisible;
 			fsLink.Parameter				= Parameter;
 
 			chkInterlock.ForeColor			= FenveLia.RALRODEX.Properties.Settings.Default.ButtonForeColor;
@@ -102,7 +102,7 @@ namespace FenveLia.RALRODEX.Video
 
 			var		hasDCC				= Parameter.HasDCCParameters;
 			// Drives the Visible binding of the luminance label and control.
-			lumEnabled.Value			= hasDCC;
+			luminanceVisible.Value		= hasDCC;
 			bypassSplit.Visible			= hasDCC;
 			bypassSplit.ProsessBypass	= wrapper.ProcessBypass;
 			bypassSplit.SplitMode		= wrapper.Split;

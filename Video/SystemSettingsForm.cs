@@ -190,14 +190,14 @@ namespace FenveLia.RALRODEX.Video
                 // it. Both are restyled, but only the newly checked button stores and sends.
                 if (button.Checked)
                 {
-                    bool isFreezeEnable = checkIndex == 0;
+                    bool isFreezeEnable = checkIndex == (int)SyncMode.Frame;
 
                     int selected = this.fsSelector.SelectedChannel;
 
                     // Freeze is only allowed in Frame sync. Clearing the box raises
                     // FreezeCheckedChanged, which sends its own command when the stored value was
                     // on, before the sync-mode command below.
-                    if (checkIndex != 0)
+                    if (checkIndex != (int)SyncMode.Frame)
                     {
                         this.checkFreezeOn.Checked = false;
                     }
@@ -426,14 +426,14 @@ namespace FenveLia.RALRODEX.Video
 
             this.grp3GPayload.Visible = Parameter.IsSupportedPayloadId;
 
-            bool isSdDisable = true;
-            bool is3GDisable = true;
+            bool isSdMaskEnabled = true;
+            bool is3GLevelEnabled = true;
 
             // A true value enables the group. The group is disabled only in dual-green mode on
             // channels below 8.
-            isSdDisable &= !Parameter.Status.IsDualGreenMode || 8 <= selected;
+            isSdMaskEnabled &= !Parameter.Status.IsDualGreenMode || 8 <= selected;
 
-            is3GDisable &= !Parameter.Status.IsDualGreenMode || 8 <= selected;
+            is3GLevelEnabled &= !Parameter.Status.IsDualGreenMode || 8 <= selected;
 
             if (Parameter.IsSupported2Speed)
             {
@@ -444,8 +444,8 @@ namespace FenveLia.RALRODEX.Video
                 this.radioSyncMini.Text = "AVDL\r\n(Minimum)";
             }
 
-            this.grpSDMask.Enabled = isSdDisable;
-            this.grp3GLevel.Enabled = is3GDisable;
+            this.grpSDMask.Enabled = isSdMaskEnabled;
+            this.grp3GLevel.Enabled = is3GLevelEnabled;
 
             for (int line = 6; line < 24; line++)
             {

@@ -32,14 +32,14 @@ namespace FenveLia.RALRODEX.Video
 		{
 			if(this.Visible)	// TestSignalForm 表示切り替え
 			{
-				var b =	!ControlFormBase.Parameter.Status.IsDualGreenMode;
+				var showFirstEight =	!ControlFormBase.Parameter.Status.IsDualGreenMode;
 				for(var i = 0;i < 8;++ i)
 				{
-					this.testSignalSelect[i].Visible = b;
+					this.testSignalSelect[i].Visible = showFirstEight;
 					// Column 0 holds the labels, and channel rows start at row 2 below the caption
 					// and All rows. So i = 0 hides "FS 1" at row 2 and i = 7 hides "FS 8" at row
 					// 9, while FS 9 and FS 10 stay shown.
-					this.tblMaster.GetControlFromPosition(0, 2 + i).Visible = b;
+					this.tblMaster.GetControlFromPosition(0, 2 + i).Visible = showFirstEight;
 				}
 			}
 		}
