@@ -64,16 +64,16 @@ namespace FenveLia.RALRODEX.Audio
                 bEventDisable = true;
 
                 //---- chx
-                int x;
+                int ch1Level;
                 // In mic mode channels 1 and 2 use six levels, 0 to 5, and the same buttons are
                 // relabelled -55 to -30 dBu, while the control names keep the line-mode labels. In
                 // line mode only 0 to 3 exist and the last two buttons are disabled.
                 if (Parameter.Generic.MicrophoneMode)
                 {
                     //---- mic
-                    x = Parameter.Generic.MicrophoneInputLevel[0];
+                    ch1Level = Parameter.Generic.MicrophoneInputLevel[0];
                     // A stored value outside these cases leaves the current check in place.
-                    switch (x)
+                    switch (ch1Level)
                     {
                         case 0:
                             rbCh1M10.Checked = true;
@@ -94,8 +94,7 @@ namespace FenveLia.RALRODEX.Audio
                             rbCh1M30.Checked = true;
                             break;
                     }
-                    int y = Parameter.Generic.MicrophoneInputLevel[1];
-                    switch (y)
+                    switch (Parameter.Generic.MicrophoneInputLevel[1])
                     {
                         case 0:
                             rbCh2M10.Checked = true;
@@ -138,8 +137,8 @@ namespace FenveLia.RALRODEX.Audio
                 else
                 {
                     //---- line
-                    x = Parameter.Generic.AnalogAudioInputLevel[0];
-                    switch (x)
+                    ch1Level = Parameter.Generic.AnalogAudioInputLevel[0];
+                    switch (ch1Level)
                     {
                         case 0:
                             rbCh1M10.Checked = true;
@@ -154,8 +153,7 @@ namespace FenveLia.RALRODEX.Audio
                             rbCh1P08.Checked = true;
                             break;
                     }
-                    int y = Parameter.Generic.AnalogAudioInputLevel[1];
-                    switch (y)
+                    switch (Parameter.Generic.AnalogAudioInputLevel[1])
                     {
                         case 0:
                             rbCh2M10.Checked = true;
@@ -191,8 +189,8 @@ namespace FenveLia.RALRODEX.Audio
                 }
 
                 //---- chx
-                int z = Parameter.Generic.AnalogAudioInputLevel[2];
-                switch (z)
+                int level = Parameter.Generic.AnalogAudioInputLevel[2];
+                switch (level)
                 {
                     case 0:
                         rbCh3M10.Checked = true;
@@ -207,8 +205,8 @@ namespace FenveLia.RALRODEX.Audio
                         rbCh3P08.Checked = true;
                         break;
                 }
-                z = Parameter.Generic.AnalogAudioInputLevel[3];
-                switch (z)
+                level = Parameter.Generic.AnalogAudioInputLevel[3];
+                switch (level)
                 {
                     case 0:
                         rbCh4M10.Checked = true;

@@ -133,7 +133,7 @@ namespace FenveLia.RALRODEX.Audio
             get { return buttonAssign; }
         }
 
-        public Label labelAssign
+        public Label labelSignalCaption
         {
             get { return labelSignalHeader; }
         }

@@ -376,27 +376,27 @@ namespace FenveLia.RALRODEX.Audio
 			string strRet;
 		
 			// Source numbers 183..302 are four blocks of 30, one per slot, A to D. Example: 220
-			// gives j = 37 / 30 = 1 and channel 37 - 30 + 1 = 8, so "AES Op.B Ch.8".
-			int j = (nNumber - 183) / 30;
+			// gives slot = 37 / 30 = 1 and channel 37 - 30 + 1 = 8, so "AES Op.B Ch.8".
+			int slot = (nNumber - 183) / 30;
 			
-			switch (Parameter.Status.Slots[j].OptionType)
+			switch (Parameter.Status.Slots[slot].OptionType)
 			{
 				case OptionType.FA10AES_BL:
 				case OptionType.FA10AES_UBLC:
 				case OptionType.FA10AES_UBL:	
-					switch (j)
+					switch (slot)
 					{
-						case 0 : strRet = "AES Op.A Ch." + (nNumber - 183 - (j)*30 + 1); break;
-						case 1 : strRet = "AES Op.B Ch." + (nNumber - 183 - (j)*30 + 1); break;
-						case 2 : strRet = "AES Op.C Ch." + (nNumber - 183 - (j)*30 + 1); break;
-						case 3 : strRet = "AES Op.D Ch." + (nNumber - 183 - (j)*30 + 1); break;
+						case 0 : strRet = "AES Op.A Ch." + (nNumber - 183 - (slot)*30 + 1); break;
+						case 1 : strRet = "AES Op.B Ch." + (nNumber - 183 - (slot)*30 + 1); break;
+						case 2 : strRet = "AES Op.C Ch." + (nNumber - 183 - (slot)*30 + 1); break;
+						case 3 : strRet = "AES Op.D Ch." + (nNumber - 183 - (slot)*30 + 1); break;
 						default: return "Unknown";
 					
 					}
 					break;
 				
 				case OptionType.FA10ANA_AUD:
-					strRet = "Analog Op. Ch." + (nNumber - 183 - (j)*30 + 1);
+					strRet = "Analog Op. Ch." + (nNumber - 183 - (slot)*30 + 1);
 					break;
 				
 				default:

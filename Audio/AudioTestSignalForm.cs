@@ -331,18 +331,18 @@ namespace FenveLia.RALRODEX.Audio
             {
                 // Reads the two digits after "rbFs" as the group number. For example, "rbFs07500"
                 // gives "07", so the group index is 6. Group numbers therefore need two digits.
-                int iSlotIdx = int.Parse(rbRadioButton.Name.Substring(4, 2)) - 1;
+                int iFsIdx = int.Parse(rbRadioButton.Name.Substring(4, 2)) - 1;
                 if (rbRadioButton.Name.Contains("Off"))
                 {
-                    Parameter.Generic.GetEmbeddedAudio(iSlotIdx).AudioTestSignal = AudioTestSignal.Off;
+                    Parameter.Generic.GetEmbeddedAudio(iFsIdx).AudioTestSignal = AudioTestSignal.Off;
                 }
                 else if (rbRadioButton.Name.Contains("500"))
                 {
-                    Parameter.Generic.GetEmbeddedAudio(iSlotIdx).AudioTestSignal = AudioTestSignal.Tone500Hz;
+                    Parameter.Generic.GetEmbeddedAudio(iFsIdx).AudioTestSignal = AudioTestSignal.Tone500Hz;
                 }
                 else if (rbRadioButton.Name.Contains("1k"))
                 {
-                    Parameter.Generic.GetEmbeddedAudio(iSlotIdx).AudioTestSignal = AudioTestSignal.Tone1kHz;
+                    Parameter.Generic.GetEmbeddedAudio(iFsIdx).AudioTestSignal = AudioTestSignal.Tone1kHz;
                 }
 
                 SendCommand();

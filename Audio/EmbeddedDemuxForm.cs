@@ -154,13 +154,13 @@ namespace FenveLia.RALRODEX.Audio
 					cb.SelectedIndex = 0;
 				}
 			
-				string[] sCrosUplist = new string[]{"Disable","Enable"};
+				string[] fadeItems = new string[]{"Disable","Enable"};
 				foreach(var combo in comboFade )
 				{
 					// The designer already adds Disable/Enable; without clearing, each fade combo
 					// would list four items.
 					combo.Items.Clear();
-					combo.Items.AddRange(sCrosUplist);
+					combo.Items.AddRange(fadeItems);
 					combo.SelectedIndex = 0;
 				}
 				

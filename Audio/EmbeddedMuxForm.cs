@@ -912,11 +912,11 @@ namespace FenveLia.RALRODEX.Audio
 				if (cb.SelectedIndex < 0 || cb.SelectedIndex >= cb.Items.Count) { return; }
 
 				// Characters 4 and 5 are the synchronizer number. For example, "cbCh10G3" gives
-				// iGrp 9 and iPair 2. Renaming a combo box breaks this parsing.
-				int iGrp = int.Parse(cb.Name.Substring(4, 2)) - 1;
-				int iPair = int.Parse(cb.Name.Substring(7, 1)) - 1;
+				// fs 9 and group 2. Renaming a combo box breaks this parsing.
+				int fs = int.Parse(cb.Name.Substring(4, 2)) - 1;
+				int group = int.Parse(cb.Name.Substring(7, 1)) - 1;
 
-				Parameter.Generic.GetEmbeddedAudio(iGrp).ClockGroup[iPair] = cb.SelectedIndex;
+				Parameter.Generic.GetEmbeddedAudio(fs).ClockGroup[group] = cb.SelectedIndex;
 
 				SendCommand();
 			}

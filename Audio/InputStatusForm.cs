@@ -2756,8 +2756,7 @@ namespace FenveLia.RALRODEX.Audio
 			if (button != null)
 			{
 				// A Tag that is not a ControlFormBase yields null here.
-				ControlFormBase form = button.Tag as ControlFormBase;
-				DisplaySubForm(form);
+				DisplaySubForm(button.Tag as ControlFormBase);
 			}
 		}
 		#endregion

@@ -276,12 +276,12 @@ namespace FenveLia.RALRODEX.Audio
         /// </summary>
         private void UpdateColor()
         {
-            foreach(var kv in acbAll)
+            foreach(var checkBox in acbAll)
             {
-                UpdateButtonStyle(kv);
-                kv.BackColor = Properties.Settings.Default.ButtonNormalBackgroundColor;
-                kv.ForeColor = Properties.Settings.Default.ButtonForeColor;
-                kv.FlatAppearance.CheckedBackColor = Properties.Settings.Default.ButtonActiveBackgroundColor;
+                UpdateButtonStyle(checkBox);
+                checkBox.BackColor = Properties.Settings.Default.ButtonNormalBackgroundColor;
+                checkBox.ForeColor = Properties.Settings.Default.ButtonForeColor;
+                checkBox.FlatAppearance.CheckedBackColor = Properties.Settings.Default.ButtonActiveBackgroundColor;
             }
         }
 

@@ -60,7 +60,7 @@ namespace FenveLia.RALRODEX.Audio
                 button.ForeColor = FenveLia.RALRODEX.Properties.Settings.Default.ButtonForeColor;
                 button.FlatAppearance.CheckedBackColor = FenveLia.RALRODEX.Properties.Settings.Default.ButtonActiveBackgroundColor;
                 button.FlatAppearance.MouseOverBackColor = FenveLia.RALRODEX.Properties.Settings.Default.ButtonNormalBackgroundColor;
-                button.CheckedChanged += new System.EventHandler(this.RadioModeChackedChanged);
+                button.CheckedChanged += new System.EventHandler(this.MonoCheckedChanged);
             }
         }
 
@@ -122,7 +122,7 @@ namespace FenveLia.RALRODEX.Audio
             }
         }
 
-        private void RadioModeChackedChanged(object sender, EventArgs e)
+        private void MonoCheckedChanged(object sender, EventArgs e)
         {
             CheckBox button = sender as CheckBox;
             if (button != null)

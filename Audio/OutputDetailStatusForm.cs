@@ -1273,7 +1273,7 @@ namespace FenveLia.RALRODEX.Audio {
 			System.Collections.Generic.IList<int> mappingSrc = null;
 			
 			// remap表示をするかどうか
-			bool remapAncillary = false;
+			bool ancillaryPass = false;
 			
 			switch(Status) {
 				case StatusKind.Embed1:
@@ -1299,13 +1299,13 @@ namespace FenveLia.RALRODEX.Audio {
 					}
 
 					// In Pass mode the assignment is the global embedded channel, for example FS
-					// 3 channel 0 gives 2 × 16 + 0 = 32. remapAncillary then keeps the mapping
+					// 3 channel 0 gives 2 × 16 + 0 = 32. ancillaryPass then keeps the mapping
 					// loop below from overwriting it.
 					if(Parameter.Channels[index].HorizontalAncillary == AncillaryOperattion.Pass) {
 						for(int ch = 0; ch < 16; ch++) {
 							DisplayMapping(ch, index * 16 + ch);
 						}
-						remapAncillary = true;
+						ancillaryPass = true;
 					}
 
 					break;
@@ -1347,7 +1347,7 @@ namespace FenveLia.RALRODEX.Audio {
 			for(int channel = 0; channel < outputStatus.Count; channel++) {
 				DisplayOutputStatus(channel, outputStatus[channel]);
 
-				if(mappingSrc != null && !remapAncillary) {
+				if(mappingSrc != null && !ancillaryPass) {
 					DisplayMapping(channel, mappingSrc[channel]);
 				}
 			}

@@ -199,7 +199,7 @@ namespace FenveLia.RALRODEX.Audio
                     arcOption[i].alblSignals[j].Visible = f;
                 }
 
-                arcOption[i].labelAssign.Visible = (chCount != 0);
+                arcOption[i].labelSignalCaption.Visible = (chCount != 0);
                 arcOption[i].labelChanelCaption.Visible = (chCount != 0);
 
                 // With the button disabled, an empty slot can never reach the detail handler, so
@@ -245,7 +245,7 @@ namespace FenveLia.RALRODEX.Audio
                         // The detail kinds for slots A-D follow the ten channel kinds, so slot
                         // index 0-3 becomes kind 10-13. For example, slot C (idx 2) gives kind 12
                         // and uses detail[12].
-                        sk = (OutputDetailStatusForm.StatusKind)(idx + 10);
+                        sk = OutputDetailStatusForm.StatusKind.DigitalA + idx;
                         break;
                     
                 }

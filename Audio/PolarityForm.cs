@@ -262,23 +262,23 @@ namespace FenveLia.RALRODEX.Audio
         /// </summary>
         private void DisplayFsPolaritySetting()
         {
-            for (int nEe = 0; nEe < 10; nEe++)
+            for (int nFs = 0; nFs < 10; nFs++)
             {
                 for (int nCh = 0; nCh < 16; nCh++)
                 {
                     // Checked means INV and unchecked means NORM, the same mapping the handlers
                     // use. A value that is neither leaves the box as it was.
-                    switch (Parameter.Generic.GetEmbeddedAudio(nEe).Polarity[nCh])
+                    switch (Parameter.Generic.GetEmbeddedAudio(nFs).Polarity[nCh])
                     {
                         case Polarity.Normal:
-                            // Example: nEe 9 and nCh 15 give 159, the last embedded box.
-                            this.acbAll[nEe * 16 + nCh].Checked = false;
-                            this.acbAll[nEe * 16 + nCh].Text = "NORM";
+                            // Example: nFs 9 and nCh 15 give 159, the last embedded box.
+                            this.acbAll[nFs * 16 + nCh].Checked = false;
+                            this.acbAll[nFs * 16 + nCh].Text = "NORM";
                             break;
 
                         case Polarity.Invert:
-                            this.acbAll[nEe * 16 + nCh].Checked = true;
-                            this.acbAll[nEe * 16 + nCh].Text = "INV";
+                            this.acbAll[nFs * 16 + nCh].Checked = true;
+                            this.acbAll[nFs * 16 + nCh].Text = "INV";
                             break;
                     }
                 }
@@ -331,9 +331,7 @@ namespace FenveLia.RALRODEX.Audio
                             this.acbAll[160 + nSlot * 8 + nCh].Enabled = true;
                             
                             // AES polarity is read per slot, unlike analog below.
-                            Polarity audioPolarity = Parameter.Slots[nSlot].DigitalAudio.Polarity[nCh];
-                            
-                            switch (audioPolarity)
+                            switch (Parameter.Slots[nSlot].DigitalAudio.Polarity[nCh])
                             {
                                 case Polarity.Normal:
                                     this.acbAll[160 + nSlot * 8 + nCh].Checked = false;
@@ -380,8 +378,7 @@ namespace FenveLia.RALRODEX.Audio
                             // Analog polarity comes from one shared four-entry array rather than
                             // from the slot. Every slot with an analog card therefore shows the
                             // same four values.
-                            Polarity audioPolarity = Parameter.Generic.AnalogAudioPolarity[nCh];
-                            switch (audioPolarity)
+                            switch (Parameter.Generic.AnalogAudioPolarity[nCh])
                             {
                                 case Polarity.Normal:
                                     this.acbAll[160 + nSlot * 8 + nCh].Checked = false;

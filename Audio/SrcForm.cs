@@ -228,15 +228,15 @@ namespace FenveLia.RALRODEX.Audio
     private void DisplayOptionSrcSetting()
     {
       // Option 行の表示
-      for (int pid = 0; pid < 4; pid++)
+      for (int slot = 0; slot < 4; slot++)
       {
-        switch (ControlFormBase.Parameter.Status.Slots[pid].OptionType)
+        switch (ControlFormBase.Parameter.Status.Slots[slot].OptionType)
         {
           // All three card types are shown under the same "AES Op." label and can be edited.
           case OptionType.FA10AES_BL:
           case OptionType.FA10AES_UBLC:
           case OptionType.FA10AES_UBL:
-            switch (pid)
+            switch (slot)
             {
               case 0:
                 this.lblOptionA.Text = "AES Op. A";
@@ -257,20 +257,20 @@ namespace FenveLia.RALRODEX.Audio
             }
             for (int ch = 0; ch < 4; ch++)
             {
-              // The index is 80 + pid * 4 + ch. For example, pid 2 and ch 3 give 91, which is
+              // The index is 80 + slot * 4 + ch. For example, slot 2 and ch 3 give 91, which is
               // cbOptC07.
-              acbAll[80 + pid * 4 + ch].Enabled = true;
+              acbAll[80 + slot * 4 + ch].Enabled = true;
               // ドロップダウンリストのドロップ中は更新しない
-              if (!acbAll[80 + pid * 4 + ch].DroppedDown)
+              if (!acbAll[80 + slot * 4 + ch].DroppedDown)
               {
-                acbAll[80 + pid * 4 + ch].SelectedIndex
-                  = ControlFormBase.Parameter.Slots[pid].DigitalAudio.SrcProcessPass[ch];
+                acbAll[80 + slot * 4 + ch].SelectedIndex
+                  = ControlFormBase.Parameter.Slots[slot].DigitalAudio.SrcProcessPass[ch];
               }
             }
             break;
 
           default:
-            switch (pid)
+            switch (slot)
             {
               case 0:
                 this.lblOptionA.Text = "Option A";
@@ -291,11 +291,11 @@ namespace FenveLia.RALRODEX.Audio
             }
             for (int ch = 0; ch < 4; ch++)
             {
-              acbAll[80 + pid * 4 + ch].Enabled = false;
+              acbAll[80 + slot * 4 + ch].Enabled = false;
               // An unsupported slot is disabled but still shows its stored value. The open-list
               // check is skipped here because the combo was just disabled.
-              acbAll[80 + pid * 4 + ch].SelectedIndex
-                = ControlFormBase.Parameter.Slots[pid].DigitalAudio.SrcProcessPass[ch];
+              acbAll[80 + slot * 4 + ch].SelectedIndex
+                = ControlFormBase.Parameter.Slots[slot].DigitalAudio.SrcProcessPass[ch];
             }
             break;
         }
@@ -338,23 +338,23 @@ namespace FenveLia.RALRODEX.Audio
     {
       if (!bEventDisable)
       {
-        ComboBox cbFs = sender as ComboBox;
-        int pid = 0;
-        switch (cbFs.Name.Substring(5, 1))
+        ComboBox cbOpt = sender as ComboBox;
+        int slot = 0;
+        switch (cbOpt.Name.Substring(5, 1))
         {
-          // The letter-to-slot mapping must match the pid order used in DisplayOptionSrcSetting.
-          case "A": pid = 0; break;
-          case "B": pid = 1; break;
-          case "C": pid = 2; break;
-          case "D": pid = 3; break;
+          // The letter-to-slot mapping must match the slot order used in DisplayOptionSrcSetting.
+          case "A": slot = 0; break;
+          case "B": slot = 1; break;
+          case "C": slot = 2; break;
+          case "D": slot = 3; break;
           // A name whose letter is not A to D changes nothing and sends nothing.
           default: return;
         }
-        // For "cbOptB07", Substring(5,1) gives pid 1 and Substring(6,2) gives "07", so 7 / 2 gives
+        // For "cbOptB07", Substring(5,1) gives slot 1 and Substring(6,2) gives "07", so 7 / 2 gives
         // ch 3.
-        int ch = int.Parse(cbFs.Name.Substring(6, 2)) / 2;
+        int ch = int.Parse(cbOpt.Name.Substring(6, 2)) / 2;
 
-        ControlFormBase.Parameter.Slots[pid].DigitalAudio.SrcProcessPass[ch] = cbFs.SelectedIndex;
+        ControlFormBase.Parameter.Slots[slot].DigitalAudio.SrcProcessPass[ch] = cbOpt.SelectedIndex;
         this.SendCommand();
       }
     }

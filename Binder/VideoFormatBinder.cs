@@ -6,12 +6,12 @@ namespace FenveLia.RALRODEX.Binder {
 
     /// <summary>ビデオフォーマットの表示設定をバインディングする。</summary>
     internal sealed class VideoFormatBinder : INotifyPropertyChanged {
-        private PropertyChangedEventHandler cm;
+        private PropertyChangedEventHandler propertyChanged;
         private VideoFormat format;
 
         public event PropertyChangedEventHandler PropertyChanged {
-            add { cm += value; }
-            remove { cm -= value; }
+            add { propertyChanged += value; }
+            remove { propertyChanged -= value; }
         }
 
         /// <summary>フォーマットを取得または設定する。</summary>
@@ -23,7 +23,7 @@ namespace FenveLia.RALRODEX.Binder {
                     // A null property name tells bindings that every property changed, so
                     // ForeColor and Text, both derived from Format, refresh together. Nothing is
                     // raised when the value is unchanged.
-                    if(cm != null) { cm(this, new PropertyChangedEventArgs(null)); }
+                    if(propertyChanged != null) { propertyChanged(this, new PropertyChangedEventArgs(null)); }
                 }
             }
         }
