@@ -136,9 +136,7 @@ namespace FenveLia.RALRODEX {
             }
             catch (MalformedLineException ex) {
                 // LineNumber lets the message point the user at the offending line.
-                var msg = string.Format(Messages.InvalidCsvFile, ex.LineNumber);
-
-                Utility.ShowMessage(msg);
+                Utility.ShowMessage(string.Format(Messages.InvalidCsvFile, ex.LineNumber));
                 return false;
             }
 
@@ -571,10 +569,10 @@ namespace FenveLia.RALRODEX {
                             var lCh = int.Parse(astrKeys[2]);		// astrKeys[2]は"TrapOutputSDI.0"内の.0を示す
 
                             if (bool.Parse(strValue)) {
-                                Parameter.System.TrapOutputSdiFlags |= (1 << (Int32)lCh);
+                                Parameter.System.TrapOutputSdiFlags |= (1 << lCh);
                             }
                             else {
-                                Parameter.System.TrapOutputSdiFlags &= ~(1 << (Int32)lCh);
+                                Parameter.System.TrapOutputSdiFlags &= ~(1 << lCh);
                             }
                         }
                         else {
@@ -1284,8 +1282,7 @@ namespace FenveLia.RALRODEX {
                             // Level parameters only distinguish 625 from the rest, so the format
                             // collapses to a bool here.
                             if (lIsLevelParam) {
-                                var wIsSd625 = lFormat == 1;
-                                lCh.GetLevelParameter(lLKind, wIsSd625).Embeded = bool.Parse(strValue);
+                                lCh.GetLevelParameter(lLKind, lFormat == 1).Embeded = bool.Parse(strValue);
                             }
                             else {
                                 lCh.GetPacketParameter(lKind).Embeded[lFormat] = bool.Parse(strValue);
@@ -1302,21 +1299,21 @@ namespace FenveLia.RALRODEX {
                             // kinds use CloseedCaption, and any format other than "625/50" selects the
                             // non-625 table.
                             var wCh = Parameter.Channels[int.Parse(astrKeys[4])];
-                            var wStream1 = LevelAncillaryKind.CloseedCaption;
-                            var wOption2 = 0;
+                            var kind = LevelAncillaryKind.CloseedCaption;
+                            var format = 0;
                             var bIsParam = true;
 
                             switch (astrKeys[2]) {
                                 case "CEA608":
                                     break;
                                 case "VI":
-                                    wStream1 = LevelAncillaryKind.VideoIndex;
+                                    kind = LevelAncillaryKind.VideoIndex;
                                     break;
                                 case "WSS":
-                                    wStream1 = LevelAncillaryKind.WideScreenSignaling;
+                                    kind = LevelAncillaryKind.WideScreenSignaling;
                                     break;
                                 case "VITC":
-                                    wStream1 = LevelAncillaryKind.Vitc;
+                                    kind = LevelAncillaryKind.Vitc;
                                     break;
                             }
 
@@ -1324,12 +1321,12 @@ namespace FenveLia.RALRODEX {
                                 case "525/60":
                                     break;
                                 case "625/50":
-                                    wOption2 = 1;
+                                    format = 1;
                                     break;
                             }
 
                             if (bIsParam) {
-                                wCh.GetLevelParameter(wStream1, wOption2 == 1).EmbedLine = int.Parse(strValue);
+                                wCh.GetLevelParameter(kind, format == 1).EmbedLine = int.Parse(strValue);
                             }
                         }
 
@@ -1548,15 +1545,15 @@ namespace FenveLia.RALRODEX {
                         // Per-channel items need exactly four tokens. Otherwise ret stays false
                         // and nothing is sent.
                         if (keys.Length == 4) {
-                            var tmpEmbeddedAudio = int.Parse(keys[3]);
+                            var group = int.Parse(keys[3]);
                             if (this.ApplyParameter) {
                                 // The text "Refernce" is stored directly as 1. Every other value
                                 // goes through StringToEnum<ClockGroup>.
                                 if (value == "Refernce") {
-                                    tempEmbedParameter.ClockGroup[tmpEmbeddedAudio] = 1; // Refernce
+                                    tempEmbedParameter.ClockGroup[group] = 1; // Refernce
                                 }
                                 else {
-                                    tempEmbedParameter.ClockGroup[tmpEmbeddedAudio] = (int)Utility.StringToEnum<ClockGroup>(value);
+                                    tempEmbedParameter.ClockGroup[group] = (int)Utility.StringToEnum<ClockGroup>(value);
                                 }
                             }
 
@@ -1566,9 +1563,9 @@ namespace FenveLia.RALRODEX {
 
                     case "Mapping":
                         if (keys.Length == 4) {
-                            var wmapp = int.Parse(keys[3]);
+                            var ch = int.Parse(keys[3]);
                             if (this.ApplyParameter) {
-                                tempEmbedParameter.Mapping[wmapp] = ParseMapping(value);
+                                tempEmbedParameter.Mapping[ch] = ParseMapping(value);
                             }
 
                             ret = true;
@@ -1585,9 +1582,9 @@ namespace FenveLia.RALRODEX {
 
                     case "OutputDelay":
                         if (keys.Length == 4) {
-                            var wprocessBypass = int.Parse(keys[3]);
+                            var ch = int.Parse(keys[3]);
                             if (this.ApplyParameter) {
-                                tempEmbedParameter.ChannelDelay[wprocessBypass] = int.Parse(value);
+                                tempEmbedParameter.ChannelDelay[ch] = int.Parse(value);
                             }
 
                             ret = true;
@@ -1596,9 +1593,9 @@ namespace FenveLia.RALRODEX {
 
                     case "SRCProcess":
                         if (keys.Length == 4) {
-                            var wpolarity = int.Parse(keys[3]);
+                            var ch = int.Parse(keys[3]);
                             if (this.ApplyParameter) {
-                                tempEmbedParameter.SrcProcessPass[wpolarity] = (int)Utility.StringToEnum<SrcOperate>(value);
+                                tempEmbedParameter.SrcProcessPass[ch] = (int)Utility.StringToEnum<SrcOperate>(value);
                             }
 
                             ret = true;
@@ -1607,9 +1604,9 @@ namespace FenveLia.RALRODEX {
 
                     case "Polarity":
                         if (keys.Length == 4) {
-                            var x_axis = int.Parse(keys[3]);
+                            var ch = int.Parse(keys[3]);
                             if (this.ApplyParameter) {
-                                tempEmbedParameter.Polarity[x_axis] = Utility.StringToEnum<Polarity>(value);
+                                tempEmbedParameter.Polarity[ch] = Utility.StringToEnum<Polarity>(value);
                             }
 
                             ret = true;
@@ -1618,9 +1615,9 @@ namespace FenveLia.RALRODEX {
 
                     case "MonuralOutput":
                         if (keys.Length == 4) {
-                            var processBypass = int.Parse(keys[3]);
+                            var ch = int.Parse(keys[3]);
                             if (this.ApplyParameter) {
-                                tempEmbedParameter.MonualOutput[processBypass] = bool.Parse(value);
+                                tempEmbedParameter.MonualOutput[ch] = bool.Parse(value);
                             }
 
                             ret = true;
@@ -1637,9 +1634,9 @@ namespace FenveLia.RALRODEX {
 
                     case "OutputGain":
                         if (keys.Length == 4) {
-                            var gain = int.Parse(keys[3]);
+                            var ch = int.Parse(keys[3]);
                             if (this.ApplyParameter) {
-                                tempEmbedParameter.ChannelGain[gain] = int.Parse(value);
+                                tempEmbedParameter.ChannelGain[ch] = int.Parse(value);
                             }
 
                             ret = true;
@@ -2065,7 +2062,7 @@ namespace FenveLia.RALRODEX {
                             var level = int.Parse(value);
 
                             // モード毎にテーブルを参照して、選択値を算出する
-                            var lMicrophoneLevelTableIndex = 0;
+                            var levelIndex = 0;
                             // The table depends on MicrophoneMode, which is why the mode row is
                             // moved ahead of the level rows. In mic mode only channels 0 and 1 use
                             // the microphone table, and every other channel falls through to the
@@ -2077,13 +2074,13 @@ namespace FenveLia.RALRODEX {
                                     // table index: a value equal to the third table entry stores
                                     // 2. A value missing from the table leaves the setting
                                     // unchanged, but the row still counts as restored.
-                                    lMicrophoneLevelTableIndex = Array.FindIndex<int>(wMicrophoneLevelTable, delegate(int elem) {
+                                    levelIndex = Array.FindIndex<int>(wMicrophoneLevelTable, delegate(int elem) {
                                         return elem == level;
                                     });
 
                                     // 参照テーブルに該当項目がない場合は処理しない
-                                    if (lMicrophoneLevelTableIndex != -1) {
-                                        lGeneric.MicrophoneInputLevel[ch] = lMicrophoneLevelTableIndex;
+                                    if (levelIndex != -1) {
+                                        lGeneric.MicrophoneInputLevel[ch] = levelIndex;
                                     }
 
                                     // This break leaves the switch, so the line-table lookup below
@@ -2094,13 +2091,13 @@ namespace FenveLia.RALRODEX {
                             }
 
                             var lLineLevelTable = Utility.LineLevelTable;
-                            lMicrophoneLevelTableIndex = Array.FindIndex<int>(lLineLevelTable, delegate(int elem) {
+                            levelIndex = Array.FindIndex<int>(lLineLevelTable, delegate(int elem) {
                                 return elem == level;
                             });
 
                             // 参照テーブルに該当項目がない場合は処理しない
-                            if (lMicrophoneLevelTableIndex != -1) {
-                                lGeneric.AnalogAudioInputLevel[ch] = lMicrophoneLevelTableIndex;
+                            if (levelIndex != -1) {
+                                lGeneric.AnalogAudioInputLevel[ch] = levelIndex;
                             }
                         }
 
@@ -2204,13 +2201,13 @@ namespace FenveLia.RALRODEX {
 
                             // Output levels always use the line table, whatever the microphone
                             // mode.
-                            var lMicrophoneOutputLevelTableIndex = Array.FindIndex<int>(Utility.LineLevelTable, delegate(int elem) {
+                            var lineLevelIndex = Array.FindIndex<int>(Utility.LineLevelTable, delegate(int elem) {
                                 return elem == level;
                             });
 
                             // 参照テーブルに該当項目がある場合は処理する
-                            if (lMicrophoneOutputLevelTableIndex != -1) {
-                                lGeneric.AnalogAudioOutputLevel[ch] = lMicrophoneOutputLevelTableIndex;
+                            if (lineLevelIndex != -1) {
+                                lGeneric.AnalogAudioOutputLevel[ch] = lineLevelIndex;
                             }
                         }
 
@@ -2255,11 +2252,10 @@ namespace FenveLia.RALRODEX {
                     case "InputCategory":				// 項目名
                         if (bResult) {
                             var wChNo = int.Parse(keys[4]);
-                            var wNameStr = value;
                             // The category name is looked up in the table. An unknown name stores
                             // the default value of the ID type from FirstOrDefault.
                             var wInput1layer = from x in Utility.GpiInputLevel1
-                                               where x.Name == wNameStr
+                                               where x.Name == value
                                                select x.InputLevel1_Id;
                             var wID = wInput1layer.FirstOrDefault();
                             tmpParam.InputLevel1[wChNo] = wID;
@@ -2269,11 +2265,11 @@ namespace FenveLia.RALRODEX {
 
                     case "InputBehavior":
                         if (bResult) {
-                            var wCategoryNo = int.Parse(keys[4]);
-                            // Behaviour keys take the category in the fifth token and the entry in
+                            var port = int.Parse(keys[4]);
+                            // Behaviour keys take the port in the fifth token and the category in
                             // the sixth.
-                            var wGpiInNameNo = int.Parse(keys[5]);
-                            tmpParam.InputLevel2[wCategoryNo][wGpiInNameNo] = int.Parse(value);
+                            var category = int.Parse(keys[5]);
+                            tmpParam.InputLevel2[port][category] = int.Parse(value);
                         }
 
                         wrets = true;
@@ -2281,22 +2277,21 @@ namespace FenveLia.RALRODEX {
 
                     case "OutputCategory":
                         if (bResult) {
-                            var pchNo = int.Parse(keys[4]);
-                            var wNameStr = value;
+                            var port = int.Parse(keys[4]);
                             var wOutput1layer = from x in Utility.GpiOutputLevel1
-                                                where x.Name == wNameStr
+                                                where x.Name == value
                                                 select x.OutputLevel1_Id;
                             var wID = wOutput1layer.FirstOrDefault();
-                            tmpParam.OutputLevel1[pchNo] = wID;
+                            tmpParam.OutputLevel1[port] = wID;
                         }
                         wrets = true;
                         break;
 
                     case "OutputBehavior":
                         if (bResult) {
-                            var wCategoryNo = int.Parse(keys[4]);
-                            var pchNo = int.Parse(keys[5]);
-                            tmpParam.OutputLevel2[wCategoryNo][pchNo] = int.Parse(value);
+                            var port = int.Parse(keys[4]);
+                            var category = int.Parse(keys[5]);
+                            tmpParam.OutputLevel2[port][category] = int.Parse(value);
                         }
 
                         wrets = true;
@@ -2390,16 +2385,16 @@ namespace FenveLia.RALRODEX {
             // 1..10 with Ch. 1..16 fill codes 0 to 159. Each number group takes up to two digits,
             // so "FS 11" still matches and is turned away by the range checks below.
             if (embedMatch.Success && value == embedMatch.Groups[0].Value) {
-                var chNo = int.Parse(embedMatch.Groups[2].ToString()); // 連番ではない
-                var rate = int.Parse(embedMatch.Groups[3].ToString()); // 連番
+                var fs = int.Parse(embedMatch.Groups[2].ToString()); // 連番ではない
+                var ch = int.Parse(embedMatch.Groups[3].ToString()); // 連番
 
                 // チャンネルレンジを確認する
-                if ((0 < chNo) && (chNo <= 10)) {
+                if ((0 < fs) && (fs <= 10)) {
                     // An FS number outside 1..10 or a channel outside 1..16 throws instead of
                     // falling through to the other formats.
-                    if ((0 < rate) && (rate <= 16)) {
-                        // 範囲X(Chno)Y(rate,is 等速分配)
-                        return (((chNo - 1) * 16) + rate - 1);
+                    if ((0 < ch) && (ch <= 16)) {
+                        // 範囲X(fs)Y(ch,is 等速分配)
+                        return (((fs - 1) * 16) + ch - 1);
                     }
 
                     throw new ArgumentException();
@@ -2430,11 +2425,11 @@ namespace FenveLia.RALRODEX {
             // int.Parse accepts the leading blank. Each mix takes two codes from 163: "Down Mix 10
             // R" gives 163 + 9 * 2 + 1 = 182, so mixes 1..10 cover 163..182.
             if (mixMatch.Success && value == mixMatch.Groups[0].Value) {
-                var chNo = int.Parse(mixMatch.Groups[1].ToString()); // 連番ではない
+                var mix = int.Parse(mixMatch.Groups[1].ToString()); // 連番ではない
 
                 // チャンネルレンジを確認する
-                if ((0 < chNo) && (chNo <= 10)) {
-                    return 163 + ((chNo - 1) * 2) + (mixMatch.Groups[2].ToString() == "L" ? 0 : 1);
+                if ((0 < mix) && (mix <= 10)) {
+                    return 163 + ((mix - 1) * 2) + (mixMatch.Groups[2].ToString() == "L" ? 0 : 1);
                 }
 
                 throw new ArgumentException();
@@ -2450,8 +2445,8 @@ namespace FenveLia.RALRODEX {
                 // The index of the letter in this array is the output number, so A is 0 and D is
                 // 3. The regex already limits the letter to A..D, so the lookup never returns -1
                 // here.
-                var basket = new[] { "A", "B", "C", "D" };
-                var aesOutput = Array.FindIndex<string>(basket, delegate(string elem) {
+                var letters = new[] { "A", "B", "C", "D" };
+                var aesOutput = Array.FindIndex<string>(letters, delegate(string elem) {
                     return elem == aesMatch.Groups[1].Value;
                 });
                 var aesCh = int.Parse(aesMatch.Groups[2].Value) - 1;

@@ -349,8 +349,7 @@ namespace FenveLia.RALRODEX
             // Only the first element is written raw. Each later element is quoted, with its inner
             // quotes doubled. OutputLine(w, "Key", "a\"b") writes Key,"a""b", and a single element
             // such as "<Status>" is written unquoted. Unlike Csv, the key here carries no quotes.
-            var result = string.Join(",", objects.Take(1).Concat(objects.Skip(1).Select(x => "\"" + x.ToString().Replace("\"", "\"\"") + "\"")));
-            writer.WriteLine(result);
+            writer.WriteLine(string.Join(",", objects.Take(1).Concat(objects.Skip(1).Select(x => "\"" + x.ToString().Replace("\"", "\"\"") + "\""))));
         }
 
         /// <summary>
@@ -372,9 +371,9 @@ namespace FenveLia.RALRODEX
             BackupParameterSaveForm.Str(writer, ""); ;
 
             BackupParameterSaveForm.Str(writer, "<FS Name>");
-            for (int slot = 0; slot < 10; slot++)
+            for (int fs = 0; fs < 10; fs++)
             {
-                BackupParameterSaveForm.Csv(writer, "System.FsName." + slot, parameter.FSNames[slot].Replace("\"", "\"\""));
+                BackupParameterSaveForm.Csv(writer, "System.FsName." + fs, parameter.FSNames[fs].Replace("\"", "\"\""));
             }
 
             BackupParameterSaveForm.Str(writer, "");
@@ -1006,9 +1005,9 @@ namespace FenveLia.RALRODEX
 
             for (int ch = 0; ch < 10; ++ch)
             {
-                for (int monch = 0; monch < Generic.GetEmbeddedAudio(ch).Mapping.Count; ++monch)
+                for (int audioCh = 0; audioCh < Generic.GetEmbeddedAudio(ch).Mapping.Count; ++audioCh)
                 {
-                    BackupParameterSaveForm.Csv(writer, string.Format("EmbedAudio.Mapping.{0}.{1}", ch, monch), AudioRemapForm.AudioSrcNumberToString(Generic.GetEmbeddedAudio(ch).Mapping[monch]));
+                    BackupParameterSaveForm.Csv(writer, string.Format("EmbedAudio.Mapping.{0}.{1}", ch, audioCh), AudioRemapForm.AudioSrcNumberToString(Generic.GetEmbeddedAudio(ch).Mapping[audioCh]));
                 }
             }
 
@@ -1019,33 +1018,33 @@ namespace FenveLia.RALRODEX
 
             for (int ch = 0; ch < 10; ++ch)
             {
-                for (int monch = 0; monch < Generic.GetEmbeddedAudio(ch).ChannelDelay.Count; ++monch)
+                for (int audioCh = 0; audioCh < Generic.GetEmbeddedAudio(ch).ChannelDelay.Count; ++audioCh)
                 {
-                    BackupParameterSaveForm.Csv(writer, string.Format("EmbedAudio.OutputDelay.{0}.{1}", ch, monch), Generic.GetEmbeddedAudio(ch).ChannelDelay[monch]);
+                    BackupParameterSaveForm.Csv(writer, string.Format("EmbedAudio.OutputDelay.{0}.{1}", ch, audioCh), Generic.GetEmbeddedAudio(ch).ChannelDelay[audioCh]);
                 }
             }
 
             for (int ch = 0; ch < 10; ++ch)
             {
-                for (int monch = 0; monch < Generic.GetEmbeddedAudio(ch).SrcProcessPass.Count; ++monch)
+                for (int audioCh = 0; audioCh < Generic.GetEmbeddedAudio(ch).SrcProcessPass.Count; ++audioCh)
                 {
-                    BackupParameterSaveForm.Csv(writer, string.Format("EmbedAudio.SRCProcess.{0}.{1}", ch, monch), (SrcOperate)Generic.GetEmbeddedAudio(ch).SrcProcessPass[monch]);
+                    BackupParameterSaveForm.Csv(writer, string.Format("EmbedAudio.SRCProcess.{0}.{1}", ch, audioCh), (SrcOperate)Generic.GetEmbeddedAudio(ch).SrcProcessPass[audioCh]);
                 }
             }
 
             for (int ch = 0; ch < 10; ++ch)
             {
-                for (int monch = 0; monch < Generic.GetEmbeddedAudio(ch).Polarity.Count; ++monch)
+                for (int audioCh = 0; audioCh < Generic.GetEmbeddedAudio(ch).Polarity.Count; ++audioCh)
                 {
-                    BackupParameterSaveForm.Csv(writer, string.Format("EmbedAudio.Polarity.{0}.{1}", ch, monch), Generic.GetEmbeddedAudio(ch).Polarity[monch]);
+                    BackupParameterSaveForm.Csv(writer, string.Format("EmbedAudio.Polarity.{0}.{1}", ch, audioCh), Generic.GetEmbeddedAudio(ch).Polarity[audioCh]);
                 }
             }
 
             for (int ch = 0; ch < 10; ++ch)
             {
-                for (int monch = 0; monch < Generic.GetEmbeddedAudio(ch).MonualOutput.Count; ++monch)
+                for (int audioCh = 0; audioCh < Generic.GetEmbeddedAudio(ch).MonualOutput.Count; ++audioCh)
                 {
-                    BackupParameterSaveForm.Csv(writer, string.Format("EmbedAudio.MonuralOutput.{0}.{1}", ch, monch), Generic.GetEmbeddedAudio(ch).MonualOutput[monch]);
+                    BackupParameterSaveForm.Csv(writer, string.Format("EmbedAudio.MonuralOutput.{0}.{1}", ch, audioCh), Generic.GetEmbeddedAudio(ch).MonualOutput[audioCh]);
                 }
             }
 
@@ -1056,9 +1055,9 @@ namespace FenveLia.RALRODEX
 
             for (int ch = 0; ch < 10; ++ch)
             {
-                for (int monch = 0; monch < Generic.GetEmbeddedAudio(ch).ChannelGain.Count; ++monch)
+                for (int audioCh = 0; audioCh < Generic.GetEmbeddedAudio(ch).ChannelGain.Count; ++audioCh)
                 {
-                    BackupParameterSaveForm.Csv(writer, string.Format("EmbedAudio.OutputGain.{0}.{1}", ch, monch), Generic.GetEmbeddedAudio(ch).ChannelGain[monch]);
+                    BackupParameterSaveForm.Csv(writer, string.Format("EmbedAudio.OutputGain.{0}.{1}", ch, audioCh), Generic.GetEmbeddedAudio(ch).ChannelGain[audioCh]);
                 }
             }
 
@@ -1386,12 +1385,12 @@ namespace FenveLia.RALRODEX
 
             // The behavior count is read from connector 0 and applied to all ten connectors. Each
             // connector must have at least that many entries.
-            var inputLevel2Length = gpi.InputLevel2[0].Count;
+            var level2Count = gpi.InputLevel2[0].Count;
             for (int connector = 0; connector < 10; ++connector)
             {
-                for (int input = 0; input < inputLevel2Length; ++input)
+                for (int category = 0; category < level2Count; ++category)
                 {
-                    BackupParameterSaveForm.Csv(writer, "Slot.GPI.InputBehavior." + slot + "." + connector + "." + input, gpi.InputLevel2[connector][input]);
+                    BackupParameterSaveForm.Csv(writer, "Slot.GPI.InputBehavior." + slot + "." + connector + "." + category, gpi.InputLevel2[connector][category]);
                 }
             }
 
@@ -1402,12 +1401,12 @@ namespace FenveLia.RALRODEX
 
             // The variable is reused for the output behaviors. Their count is read from output
             // connector 0.
-            inputLevel2Length = gpi.OutputLevel2[0].Count;
+            level2Count = gpi.OutputLevel2[0].Count;
             for (int connector = 0; connector < 10; ++connector)
             {
-                for (int input = 0; input < inputLevel2Length; ++input)
+                for (int category = 0; category < level2Count; ++category)
                 {
-                    BackupParameterSaveForm.Csv(writer, "Slot.GPI.OutputBehavior." + slot + "." + connector + "." + input, gpi.OutputLevel2[connector][input]);
+                    BackupParameterSaveForm.Csv(writer, "Slot.GPI.OutputBehavior." + slot + "." + connector + "." + category, gpi.OutputLevel2[connector][category]);
                 }
             }
 
@@ -1513,14 +1512,14 @@ namespace FenveLia.RALRODEX
             {
                 // The input and output counts are taken from channel 0 and used for every channel.
                 // So all channels are assumed to have at least as many entries as channel 0.
-                for (int input = 0; input < ((AudioStatus)Status.EmbedAudio[0]).Input.Count; ++input)
+                for (int input = 0; input < Status.EmbedAudio[0].Input.Count; ++input)
                 {
-                    BackupParameterSaveForm.OutputLine(writer, "InputAudio." + ch + "." + input, ((AudioStatus)Status.EmbedAudio[ch]).Input[input].EnumToString());
+                    BackupParameterSaveForm.OutputLine(writer, "InputAudio." + ch + "." + input, Status.EmbedAudio[ch].Input[input].EnumToString());
                 }
 
-                for (int output = 0; output < ((AudioStatus)Status.EmbedAudio[0]).Output.Count; ++output)
+                for (int output = 0; output < Status.EmbedAudio[0].Output.Count; ++output)
                 {
-                    BackupParameterSaveForm.OutputLine(writer, "OutputAudio." + ch + "." + output, ((AudioStatus)Status.EmbedAudio[ch]).Output[output].EnumToString());
+                    BackupParameterSaveForm.OutputLine(writer, "OutputAudio." + ch + "." + output, Status.EmbedAudio[ch].Output[output].EnumToString());
                 }
             }
 

@@ -331,12 +331,12 @@ namespace FenveLia.RALRODEX
                     
                     var n = Math.Min(sendData.Length, e.Parameters.Count);
 
-                    var tmp = e.Parameters;
+                    var received = e.Parameters;
 
                     Parallel.For(0, n, index =>
                         {
-                            sendData[index] = tmp[index];
-                            param.SetParameter(index, tmp[index]);
+                            sendData[index] = received[index];
+                            param.SetParameter(index, received[index]);
                         });
 
                     bRequestRefreshValue = true;
@@ -420,9 +420,8 @@ namespace FenveLia.RALRODEX
         public static void EnableDoubleBuffer<T>(T control)
             where T : Control
         {
-            Type type = typeof(T);
-            var appInfo = type.GetProperty("DoubleBuffered", BindingFlags.NonPublic | BindingFlags.Instance);
-            appInfo.SetValue(control, true, null);
+            var doubleBuffered = typeof(T).GetProperty("DoubleBuffered", BindingFlags.NonPublic | BindingFlags.Instance);
+            doubleBuffered.SetValue(control, true, null);
         }
 
         public static void DisplaySubForm(ControlFormBase subForm)

@@ -1213,7 +1213,7 @@ namespace FenveLia.RALRODEX
             #endregion
 
             // Column 6 of rows 2 to 11 holds the ten invert buttons.
-            for (int i = 0; i < 10; i++)
+            for (int i = 0; i < PortCount; i++)
             {
                 CheckBox checkbox = this.tableSettings.GetControlFromPosition(6, 2 + i) as CheckBox;
 
@@ -1273,7 +1273,7 @@ namespace FenveLia.RALRODEX
 
             // The boxes are reset here as well, because the handler only resets a port whose
             // level-1 text actually changed.
-            for (int i = 0; i < 10; i++)
+            for (int i = 0; i < PortCount; i++)
             {
                 this.ResetCheckBox(this.gpi.OutputLevel1[i], i);
             }
@@ -1366,7 +1366,7 @@ namespace FenveLia.RALRODEX
             // invert button keeps its bit.
             int invert = (int)this.gpi.OutputInvert;
 
-            for (int iPort = 0; iPort < 10; iPort++)
+            for (int iPort = 0; iPort < PortCount; iPort++)
             {
                 ComboBox combo1;
                 ComboBox combo2;
@@ -1436,7 +1436,7 @@ namespace FenveLia.RALRODEX
             // This only reloads the controls from gpi. Nothing is sent.
             this.ResetComboBox();
 
-            for (int i = 0; i < 10; i++)
+            for (int i = 0; i < PortCount; i++)
             {
                 this.ResetCheckBox(this.gpi.OutputLevel1[i], i);
             }
@@ -1487,7 +1487,7 @@ namespace FenveLia.RALRODEX
                 catch { }
             }
 
-            for (int iPort = 0; iPort < 10; iPort++)
+            for (int iPort = 0; iPort < PortCount; iPort++)
             {
                 try
                 {
@@ -1519,7 +1519,7 @@ namespace FenveLia.RALRODEX
                 .Where(x => this.CheckRequireOption(x))
                 .ToArray();
 
-            for (int i = 0; i < 10; i++)
+            for (int i = 0; i < PortCount; i++)
             {
                 ComboBox combo =
                     this.tableSettings.GetControlFromPosition(1, i + 2) as ComboBox;
@@ -1552,7 +1552,7 @@ namespace FenveLia.RALRODEX
 
         private void ResetComboBox()
         {
-            for (int i = 0; i < 10; i++)
+            for (int i = 0; i < PortCount; i++)
             {
                 ComboBox combo1, combo2;
                 int index;
@@ -1592,20 +1592,19 @@ namespace FenveLia.RALRODEX
             bool enabled = true;
             bool check;
 
-            var row = this.tableSettings.GetControlFromPosition(
+            var invertBox = this.tableSettings.GetControlFromPosition(
                 6, 2 + port) as CheckBox;
-            int portIndex = 1 << port;
-            GpioParameter.GpiPort bit = (GpioParameter.GpiPort)portIndex;
+            GpioParameter.GpiPort bit = (GpioParameter.GpiPort)(1 << port);
 
             // Inverting is allowed only when CanInvert is present and true for the category.
             enabled &= enabled && !Utility.DataBase.OutputLevel1[category].IsCanInvertNull();
             enabled &= enabled && Utility.DataBase.OutputLevel1[category].CanInvert;
-            row.Enabled = enabled;
+            invertBox.Enabled = enabled;
 
             // The button shows the stored bit even when it is disabled.
             check = this.gpi.OutputInvert.HasFlag(bit);
-            row.Checked = check;
-            row.Text = check ? "INV" : "NORM";
+            invertBox.Checked = check;
+            invertBox.Text = check ? "INV" : "NORM";
         }
 
         /// <summary>
