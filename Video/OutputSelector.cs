@@ -268,9 +268,11 @@ namespace FenveLia.RALRODEX.Video
             if (lblGaurd.Image == null)
                 lblGaurd.Image = new Bitmap(lblGaurd.Width, lblGaurd.Height,
                     System.Drawing.Imaging.PixelFormat.Format32bppArgb);
-            // A snapshot of the buttons is drawn into the label's image, so the overlay shows the
-            // current selection.
+            // A snapshot of the buttons is drawn into the label's image. The label has painted its
+            // image before raising Paint, so the new snapshot is painted here too and the overlay
+            // shows the current selection.
             tblSelector.DrawToBitmap(lblGaurd.Image as Bitmap, lblGaurd.Bounds);
+            e.Graphics.DrawImage(lblGaurd.Image, lblGaurd.ClientRectangle);
         }
 
         /// <summary>
